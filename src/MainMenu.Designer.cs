@@ -102,6 +102,8 @@ namespace TalraRio
             this.falname_meftah_btn = new Telerik.WinControls.UI.RadButtonElement();
             this.tafaol_mojarab_btn = new Telerik.WinControls.UI.RadButtonElement();
             this.raml_rbn = new Telerik.WinControls.UI.RibbonTab();
+            this.raml_rbg = new Telerik.WinControls.UI.RadRibbonBarGroup();
+            this.raml_btn = new Telerik.WinControls.UI.RadButtonElement();
             this.nojoom_rbn = new Telerik.WinControls.UI.RibbonTab();
             this.radRibbonBarGroup6 = new Telerik.WinControls.UI.RadRibbonBarGroup();
             this.oghat_btn = new Telerik.WinControls.UI.RadButtonElement();
@@ -966,12 +968,30 @@ namespace TalraRio
             this.raml_rbn.Alignment = System.Drawing.ContentAlignment.TopCenter;
             this.raml_rbn.AutoSize = false;
             this.raml_rbn.Bounds = new System.Drawing.Rectangle(0, 0, 50, 28);
-            this.raml_rbn.Enabled = false;
+            this.raml_rbn.Enabled = true;
             this.raml_rbn.IsSelected = false;
+            this.raml_rbn.Items.AddRange(new Telerik.WinControls.RadItem[] {
+            this.raml_rbg});
             this.raml_rbn.Name = "raml_rbn";
             this.raml_rbn.Text = "رمل";
             this.raml_rbn.TextAlignment = System.Drawing.ContentAlignment.MiddleCenter;
             this.raml_rbn.UseMnemonic = false;
+            // 
+            // raml_rbg
+            // 
+            this.raml_rbg.Items.AddRange(new Telerik.WinControls.RadItem[] {
+            this.raml_btn});
+            this.raml_rbg.Name = "raml_rbg";
+            this.raml_rbg.Text = "رمل";
+            // 
+            // raml_btn
+            // 
+            this.raml_btn.Image = TalraRio.Properties.Resources._01;
+            this.raml_btn.ImageAlignment = System.Drawing.ContentAlignment.BottomCenter;
+            this.raml_btn.Name = "raml_btn";
+            this.raml_btn.Text = "رمل";
+            this.raml_btn.TextAlignment = System.Drawing.ContentAlignment.TopCenter;
+            this.raml_btn.Click += new System.EventHandler(this.raml_btn_Click);
             // 
             // nojoom_rbn
             // 
@@ -1192,6 +1212,8 @@ namespace TalraRio
         private Telerik.WinControls.UI.RibbonTab quran_rbn;
         private Telerik.WinControls.UI.RibbonTab jafr_rbn;
         private Telerik.WinControls.UI.RibbonTab raml_rbn;
+        private Telerik.WinControls.UI.RadRibbonBarGroup raml_rbg;
+        private Telerik.WinControls.UI.RadButtonElement raml_btn;
         private Telerik.WinControls.UI.RadRibbonBarGroup radRibbonBarGroup10;
         private Telerik.WinControls.UI.RadRibbonBarGroup radRibbonBarGroup11;
         private Telerik.WinControls.UI.RadButtonElement radButtonElement4;

@@ -283,6 +283,10 @@ namespace TalraRio
         private void radButtonElement5_Click(object sender, EventArgs e) => AddForm(new tafaol_mojarab_frm(), صفحات.فالتفالمجرب);
         #endregion
 
+        #region رمل
+        private void raml_btn_Click(object sender, EventArgs e) => AddForm(new zRaml(), صفحات.رمل);
+        #endregion
+
         #region نجوم و هیئت ها
         private void oghat_btn_Click(object sender, EventArgs e) => AddForm(new oghat_shari_frm(), صفحات.اوقاتساعات);
         #endregion

@@ -280,6 +280,7 @@ namespace TalraRio
                         pb = pictureBox16;
                         break;
                 }
+                pb.Image = beyt[j] == 0 ? null : (System.Drawing.Image)Properties.Resources.ResourceManager.GetObject("_" + beyt[j].ToString("00"));
             }
         }
     }

@@ -145,7 +145,7 @@ namespace TalraRio.جفر
         {
             string komaki = @"جواب از سطر مؤخر و صدر و تنصیف آن
 و نیز نظیره‍ در صورت وجود حاصل می‌شود.";
-            TalraRio.جفر.baloon_frm frm = new baloon_frm("أخذ جواب از «جفر نادعلی»", komaki, 0, 0);
+            TalraRio.baloon_frm frm = new baloon_frm("أخذ جواب از «جفر نادعلی»", komaki, 0, 0);
             frm.ShowDialog();
         }
 

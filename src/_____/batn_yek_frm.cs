@@ -139,6 +139,20 @@ namespace TalraRio.ابزار
             }
             else { DAlert1.ContentText = data_cls.data.payamha("mohas"); DAlert1.Show(); }
         }
+        private void radButton3_Click(object sender, EventArgs e)//اسماء الله
+        {
+            // Each value becomes the names of God whose abjad equals it (none gives an empty cell).
+            if (batn_int != null && batn_int.Count == batn_radif)
+            {
+                XmlNodeList all_name = xml_god_name.SelectNodes("/god_name/name");
+                string[,] jadval_value = new string[batn_radif, 4];
+                for (int i = 0; i < batn_radif; i++)
+                    for (int j = 0; j < 4; j++)
+                        jadval_value[i, j] = string.Join("، ", Enumerable.Range(0, god_name_int.Count).Where(k => god_name_int[k] == batn_int[i][j]).Select(k => all_name[k].Attributes["kalame"].Value));
+                tanzim_jadval(jadval_value);
+            }
+            else { DAlert1.ContentText = data_cls.data.payamha("mohas"); DAlert1.Show(); }
+        }
         private void taksir_list_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)//تکسیر
         {
             if (taksir_list.SelectedIndex == -1) taksir_list.SelectedIndex = 0;
