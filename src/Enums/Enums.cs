@@ -7,7 +7,7 @@ namespace TalraRio.Enums
     // The counting methods in the order of the guide's list (rahnama_frm.cs, a1).
     public enum d_int { kabir, vazi, aflaki, saghir, borooji, maakoos, edrisi, vasat, ahad, asharat, meat, oloof, esghat_manazel, sani, alavi, amir, shoaib, nabavi, adam, amir_abtas, sadegh, mosalasat, heja, onsor_saghir, mosalase_vosta }
 
-    public enum صفحات { راهنما, حساب, استنطاق, اساس, اعمال_ریاضی, دور, تفکیک, تکسیرساده, تکسیرجامع, بسط, بسط_اسماء, رمز, اعراب, جفرجامع, جفرسداسی, جفرنادعلی, جفرطرحغالب, خورشیدجفر, جفرمهندسی1, جفرمهندسی2, جفرمهندسی3, جفر15نسبت, جفر15دور, جفر15قوا, فالابجدی, فالنامهشیخ, فالنامهابنعربی, فالمفتاح, فالتفالمجرب, اوقاتساعات, نصبفونت, تقدیم, درباره }
+    public enum صفحات { راهنما, حساب, استنطاق, اساس, اعمال_ریاضی, دور, تفکیک, تکسیرساده, تکسیرجامع, بسط, بسط_اسماء, رمز, اعراب, جفرجامع, جفرسداسی, جفرنادعلی, جفرطرحغالب, خورشیدجفر, جفرمهندسی1, جفرمهندسی2, جفرمهندسی3, جفر15نسبت, جفر15دور, جفر15قوا, فالابجدی, فالنامهشیخ, فالنامهابنعربی, فالمفتاح, فالتفالمجرب, اوقاتساعات, نصبفونت, تقدیم, درباره, رمل }
 
     // (weekday*12 + hour) % 7 names the ruler of a planetary hour in this order.
     public enum کوکب { مشتری, مریخ, شمس, زهره, عطارد, قمر, زحل }
