@@ -8,9 +8,10 @@ namespace TalraRio.ElmHorouf
 {
     public static class asas_dour
     {
-        // Each character found in the table is replaced by the table's letter at place jaye(place, table length); others stay.
-        static string bedal(string text, string jadval, Func<int, int, int> jaye) =>
-            new string((text ?? "").Select(c => jadval.IndexOf(c) < 0 ? c : jadval[jaye(jadval.IndexOf(c), jadval.Length)]).ToArray());
+        // Each character found in the table is replaced by the letter at place jaye(place, table length) of the table
+        // (or of maghsad); others stay.
+        static string bedal(string text, string jadval, Func<int, int, int> jaye, string maghsad = null) =>
+            new string((text ?? "").Select(c => jadval.IndexOf(c) < 0 ? c : (maghsad ?? jadval)[jaye(jadval.IndexOf(c), jadval.Length)]).ToArray());
 
         // ترقی and تنزل move gam places on or back round the table. ترفع raises a letter one rank in its family of the
         // same digit (ا ی ق غ, ب ک ر, ...) and goes back to its units letter after the last; مساوات gives that units letter.
@@ -31,11 +32,7 @@ namespace TalraRio.ElmHorouf
             bedal(letters, data.d(dn), (i, n) => gharize ? (i + n / 2) % n : n - 1 - i);
 
         /// <summary>The letter at the same place of the other table.</summary>
-        public static string motenazer(string letters, d_name az, d_name be)
-        {
-            string maghsad = data.d(be);
-            return bedal(letters, data.d(az), (i, n) => maghsad[i % maghsad.Length]);
-        }
+        public static string motenazer(string letters, d_name az, d_name be) => bedal(letters, data.d(az), (i, n) => i, data.d(be));
 
         /// <summary>
         /// The cycle in ابجد: نفس حرف, ترقی and تنزل by gam places, ترفع, مساوات, then نظیره in ابجد, اهطم, ابتث and ایقغ.
@@ -44,7 +41,7 @@ namespace TalraRio.ElmHorouf
             new[] { letters }.Concat(jabe(letters, data.d(d_name.ابجد), gam))
                 .Concat(new[] { d_name.ابجد, d_name.اهطم, d_name.ابتث, d_name.ایقغ }.Select(dn => asas(letters, dn, false))).ToArray();
 
-        /// <summary>Each letter goes to the place its place (1..n) gives under the operation with n, counted round the table.</summary>
+        /// <summary>Each letter moves to the place hesab.aamal_riazi gives for its place (1..28) and n, counted round the table.</summary>
         public static string aamal_riazi(string letters, int n, عملریاضی amal, d_name dn) =>
             bedal(letters, data.d(dn), (i, tool) => math_old.tarh_esghat(hesab.aamal_riazi(i + 1, n, amal, dn), tool, true) - 1);
     }
