@@ -143,24 +143,13 @@ namespace TalraRio.ElmHorouf
             }
         }
 
-        // Columns per letter: کبیر; مجموعی (the kabir values of all letters up to it added);
-        // وسیط (kabir without its zeros); صغیر (kabir reduced by 12).
+        // The columns, by hesab's counting methods in ابجد: کبیر; مجموعی (alavi: the kabir values of all letters up
+        // to each letter added); وسیط (vasat: halfway between kabir and the place); صغیر (saghir: kabir less 12s).
+        // A hamza (بسط عربی) counts as alef.
         static int[] arzesh(string t)
         {
-            string ab = data.d(d_name.ابجد);
-            int[] r = new int[4];
-            foreach (char c in t.Replace('ء', 'ا'))
-            {
-                int p = hesab.select(c.ToString(), d_int.vazi, d_name.ابجد);
-                if (p == 0) continue;
-                int k = hesab.select(c.ToString(), d_int.kabir, d_name.ابجد);
-                r[0] += k;
-                r[1] += hesab.select(ab.Substring(0, p), d_int.kabir, d_name.ابجد);
-                while (k % 10 == 0) k /= 10;
-                r[2] += k;
-                r[3] += math_old_cls.math_old.tarh_esghat(hesab.select(c.ToString(), d_int.kabir, d_name.ابجد), 12, true);
-            }
-            return r;
+            t = t.Replace('ء', 'ا');
+            return new[] { d_int.kabir, d_int.alavi, d_int.vasat, d_int.saghir }.Select(h => hesab.select(t, h, d_name.ابجد)).ToArray();
         }
 
         static List<int[]> tarkib(List<int[]> a, int mod)
