@@ -89,8 +89,8 @@ namespace TalraRio.ElmHorouf
         /// بطن اسماء: 3n+1 rows of {کبیر, مجموعی, وسیط, صغیر} for the n parts, in the order batn_yek_frm labels
         /// them: the parts, فاتحه, واسطه × (n-2), خاتمه, نتیجه 1..n, جمع اصول. Each part is first turned into
         /// the text of the chosen batn. فاتحه..خاتمه combine the parts (mode 0 ترتیبی: each part with the next,
-        /// the last with the first; mode 1 همه حالات: each part paired with every other part, the pairs added), the نتیجه rows combine those rows
-        /// the same way, and جمع اصول adds the parts.
+        /// the last with the first; mode 1 همه حالات: each part paired with every other part, the pairs added),
+        /// the نتیجه rows combine those rows the same way, and جمع اصول adds the parts.
         /// </summary>
         public static List<int[]> batn_asma(string[] ajza, int batn, int mod)
         {
