@@ -106,7 +106,7 @@ namespace TalraRio.Jafr_cs
             string chidman = string.Concat(Enumerable.Range(0, 4).Select(o => r[3 + (ghaleb + o) % 4]));
             r.Add(taksir ? chidman : jafr_amal.laght(chidman, tarh));
             if (taksir)
-                r.AddRange(jafr_amal.zomam(r[8], jafr_amal.moakhar));
+                r.AddRange(jafr_amal.zomam(r[8]));
             return r.ToArray();
         }
     }
@@ -115,31 +115,16 @@ namespace TalraRio.Jafr_cs
     internal static class jafr_amal
     {
         internal static readonly string A = data.d(d_name.ابجد);
-        static readonly string[] nam = { "الف", "با", "جیم", "دال", "ها", "واو", "زا", "حا", "طا", "یا", "کاف", "لام", "میم", "نون", "سین", "عین", "فا", "صاد", "قاف", "را", "شین", "تا", "ثا", "خا", "ذال", "ضاد", "ظا", "غین" };
 
         // The letter at place n (any integer, taken round the 28 places) of table d.
         internal static char harf(int n, string d) => d[math_old.tarh_esghat(n, 28, true) - 1];
         internal static int kabir(string s) => hesab.select(s, d_int.kabir, d_name.ابجد);
 
-        internal static string hazf(string s)
-        {
-            var sb = new StringBuilder();
-            foreach (char c in s) if (sb.ToString().IndexOf(c) < 0) sb.Append(c);
-            return sb.ToString();
-        }
+        internal static string hazf(string s) => bast.hazfmokarar_103(s);
 
         // تکسیر مؤخر و صدر: last, first, second to last, second, ...; sadr starts with the first.
-        internal static string moakhar(string s) => sadr(new string(s.Reverse().ToArray()));
-        internal static string sadr(string s)
-        {
-            var sb = new StringBuilder();
-            for (int i = 0, j = s.Length - 1; i <= j; i++, j--)
-            {
-                sb.Append(s[i]);
-                if (i < j) sb.Append(s[j]);
-            }
-            return sb.ToString();
-        }
+        internal static string moakhar(string s) => taksir.taksir_sadr(s, true, false, 1);
+        internal static string sadr(string s) => taksir.taksir_sadr(s, false, false, 1);
 
         internal static string[] dour(string s, int n, Func<string, string> f)
         {
@@ -148,26 +133,21 @@ namespace TalraRio.Jafr_cs
             return r;
         }
 
-        // The rounds of f until s comes back (s itself not included).
-        internal static List<string> zomam(string s, Func<string, string> f)
-        {
-            var r = new List<string>();
-            for (string t = f(s); t != s; t = f(t)) r.Add(t);
-            return r;
-        }
+        // The rounds of تکسیر مؤخر و صدر until s comes back (s itself not included).
+        internal static List<string> zomam(string s) => taksir.zomam(s, true, false, false, 1).Skip(1).Where(t => t != s).ToList();
 
-        internal static string malfoozi(string s) => string.Concat(s.Select(c => nam[A.IndexOf(c)]));
+        internal static string malfoozi(string s) => bast.malfoozi_100(s, 1).Replace(" ", "");
 
         // 0 ملفوظی (a name of three letters or more that does not end with its first letter), 1 ملبوبی
         // (ends with it: واو میم نون), 2 مسروری (a name of two letters).
         internal static int no(char c)
         {
-            string n = nam[A.IndexOf(c)];
+            string n = bast.malfoozi_100(c.ToString(), 1);
             return n.Length == 2 ? 2 : n[0] == n[n.Length - 1] ? 1 : 0;
         }
 
         // بسط of the letters of s that are of kind k.
-        internal static string bast(string s, int k) => malfoozi(string.Concat(s.Where(c => no(c) == k)));
+        internal static string bast_no(string s, int k) => malfoozi(string.Concat(s.Where(c => no(c) == k)));
 
         // نظیره: the letter at the mirrored place of the table; غریزه: the letter half the table away.
         internal static string nazire(string s, string d) => string.Concat(s.Select(c => d[27 - d.IndexOf(c)]));
@@ -177,18 +157,7 @@ namespace TalraRio.Jafr_cs
         internal static string enteghal(string s, int n) => string.Concat(s.Select(c => harf(A.IndexOf(c) + 1 + n, A)));
 
         // لقط: counting round the remaining letters, every step-th one is taken until none are left.
-        internal static string laght(string s, int step)
-        {
-            var l = s.ToList();
-            var sb = new StringBuilder();
-            for (int i = -1; l.Count > 0; )
-            {
-                i = (i + step) % l.Count;
-                sb.Append(l[i]);
-                l.RemoveAt(i--);
-            }
-            return sb.ToString();
-        }
+        internal static string laght(string s, int step) => taksir.laght(s, step - 1, step, 1, false, false, false);
 
         // The letters at places k, k+step, k+2*step, ... (1-based).
         internal static string khane(string s, int k, int step) => string.Concat(s.Where((c, i) => i % step == k - 1));
@@ -266,7 +235,7 @@ namespace TalraRio.Jafr_cs
         // per round of the تکسیر cycle of the start row.
         internal static IEnumerable<string> dasteha(string s, Func<string, string> f1, Func<string, string> f2, bool zanjire)
         {
-            int n = zomam(s, moakhar).Count + 1;
+            int n = zomam(s).Count + 1;
             for (int i = 0; i < n; i++)
             {
                 string t = moakhar(s), a = f1(t);

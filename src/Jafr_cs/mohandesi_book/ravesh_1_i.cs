@@ -22,14 +22,14 @@ namespace TalraRio.Jafr_cs.mohandesi_book
 
         static string[] taksir(List<string> r)
         {
-            r.AddRange(a.zomam(r[r.Count - 1], a.moakhar));
+            r.AddRange(a.zomam(r[r.Count - 1]));
             return r.ToArray();
         }
 
         // The three kinds of بسط of s, then their امتزاج.
         static void se_bast(List<string> r, string s, int ta, bool laght)
         {
-            var b = Enumerable.Range(0, 3).Select(k => a.bast(s, k)).ToArray();
+            var b = Enumerable.Range(0, 3).Select(k => a.bast_no(s, k)).ToArray();
             r.AddRange(b);
             if (laght) r.AddRange(b = b.Select(x => a.laght(x, ta)).ToArray());
             r.Add(a.emtezaj(b));
