@@ -38,7 +38,7 @@ namespace TalraRio.Jafr_cs
             r.Add(pasokh);
             r.Add(pasokh.Substring(0, (pasokh.Length + 1) / 2));
             if (method == 1 || method == 3)
-                r.Add(jafr_amal.nazire(pasokh, d));
+                r.Add((int)circle == -1 ? string.Concat(pasokh.Select(c => d[27 - d.IndexOf(c)])) : jafr_amal.nazire(pasokh, circle));
             return r.ToArray();
         }
 
@@ -67,7 +67,7 @@ namespace TalraRio.Jafr_cs
             satr(r, "تشخیص عمل", amal);
             satr(r, "اعمال بر دو عدد", adad.Select(n => n.ToString()));
             satr(r, "استنطاق", natije.Select(c => c.ToString()));
-            satr(r, "نظیره\u200D", jafr_amal.nazire(natije, jafr_amal.A).Select(c => c.ToString()));
+            satr(r, "نظیره\u200D", jafr_amal.nazire(natije, d_name.ابجد).Select(c => c.ToString()));
             return r.ToArray();
         }
 
@@ -84,8 +84,8 @@ namespace TalraRio.Jafr_cs
             int kabir = hesab.select(text, d_int.kabir, d_name.ابجد), vasit = hesab.madkhal_vasit(kabir), saghir = hesab.select(text, d_int.saghir, d_name.ابجد);
             var r = new List<string> { text, kabir + " - " + vasit + " - " + saghir };
             r.Add(jafr_amal.malfoozi(jafr_amal.estentagh(kabir) + jafr_amal.estentagh(vasit) + jafr_amal.estentagh(saghir)));
-            r.Add(jafr_amal.nazire(r[2], jafr_amal.A));
-            r.Add(jafr_amal.nazire(r[3], data.d(d_name.اهطم)));
+            r.Add(jafr_amal.nazire(r[2], d_name.ابجد));
+            r.Add(jafr_amal.nazire(r[3], d_name.اهطم));
             for (int k = 3; k >= 1; k--)
                 r.Add(jafr_amal.khane(r[4], k, 3));
             r.Add(r[5] + r[6] + r[7]);
@@ -98,8 +98,7 @@ namespace TalraRio.Jafr_cs
         {
             var r = new List<string> { text, jafr_amal.hazf(text) };
             r.Add(malfoozi ? jafr_amal.malfoozi(r[1]) : r[1]);
-            for (int o = 0; o < 4; o++)
-                r.Add(string.Concat(r[2].Where(c => jafr_amal.onsor(c) == o)));
+            r.AddRange(tafkik.onsor(r[2]));
             // The dominant element has the most letters (the first one on a tie).
             int ghaleb = Enumerable.Range(0, 4).OrderByDescending(o => r[3 + o].Length).First();
             r.Add(r[3 + ghaleb]);
@@ -150,11 +149,11 @@ namespace TalraRio.Jafr_cs
         internal static string bast_no(string s, int k) => malfoozi(string.Concat(s.Where(c => no(c) == k)));
 
         // نظیره: the letter at the mirrored place of the table; غریزه: the letter half the table away.
-        internal static string nazire(string s, string d) => string.Concat(s.Select(c => d[27 - d.IndexOf(c)]));
-        internal static string gharize(string s, string d) => string.Concat(s.Select(c => d[(d.IndexOf(c) + 14) % 28]));
+        internal static string nazire(string s, d_name d) => asas_dour.asas(s, d, false);
+        internal static string gharize(string s, d_name d) => asas_dour.asas(s, d, true);
 
         // Each letter moved n places on in ابجد.
-        internal static string enteghal(string s, int n) => string.Concat(s.Select(c => harf(A.IndexOf(c) + 1 + n, A)));
+        internal static string enteghal(string s, int n) => asas_dour.aamal_riazi(s, Math.Abs(n), n < 0 ? عملریاضی.تفریق : عملریاضی.جمع, d_name.ابجد);
 
         // لقط: counting round the remaining letters, every step-th one is taken until none are left.
         internal static string laght(string s, int step) => taksir.laght(s, step - 1, step, 1, false, false, false);
@@ -171,18 +170,9 @@ namespace TalraRio.Jafr_cs
             return sb.ToString();
         }
 
-        // استنطاق: a number written in ابجد letters, largest place first; thousands as their count before غ.
-        internal static string estentagh(int n)
-        {
-            string s = n >= 1000 ? (n >= 2000 ? estentagh(n / 1000) : "") + "غ" : "";
-            n %= 1000;
-            for (int k = 2, p = 100; k >= 0; k--, p /= 10)
-                if (n / p % 10 > 0) s += A[9 * k + n / p % 10 - 1];
-            return s;
-        }
+        // استنطاق کبیر, the count of thousands before غ.
+        internal static string estentagh(int n) => stentagh.kabir(n, d_name.ابجد)[1];
 
-        // fire, air, water, earth (the rows of اهطم).
-        internal static int onsor(char c) => A.IndexOf(c) % 4;
 
         // The three entries: کبیر, وسیط and صغیر, and with chahar also وضعی.
         internal static int[] madakhel(string s, bool chahar)
@@ -200,7 +190,7 @@ namespace TalraRio.Jafr_cs
         internal static string bast_adadi(string s) => harf_change.alefbae(string.Concat(s.Select(c => adad[A.IndexOf(c)])));
 
         // The next letter of the same ایقغ row (ا ی ق غ, ب ک ر, ...).
-        internal static string ayghagh(string s) => string.Concat(s.Select(c => { int p = A.IndexOf(c); return A[p + 9 < 28 ? p + 9 : p % 9]; }));
+        internal static string ayghagh(string s) => asas_dour.jabejai(s, d_name.ابجد)[2];
 
         // The next letter of the same shape (بتث, جحخ, دذ, ...); letters with no brother stay.
         const string baradar = "بتثب جحخج دذد رزر سشس صضص طظط عغع فقف";

@@ -137,7 +137,7 @@ namespace TalraRio.Jafr_cs.mohandesi_book
         {
             var r = new List<string> { text };
             se_bast(r, text, 0, false);
-            r.Add(a.gharize(r[4], a.A));
+            r.Add(a.gharize(r[4], d_name.ابجد));
             var baghi = r[5].ToList();
             int i = -1;
             for (int n = 4; n >= 1; n--)

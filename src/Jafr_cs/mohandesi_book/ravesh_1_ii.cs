@@ -26,7 +26,7 @@ namespace TalraRio.Jafr_cs.mohandesi_book
             var r = new List<string> { text, a.laght(text, 4) };
             r.Add(a.malfoozi(r[1]));
             r.Add(a.moakhar(r[2]));
-            r.Add(a.nazire(r[3], a.A));
+            r.Add(a.nazire(r[3], d_name.ابجد));
             r.Add(a.yek_dar_mian(r[4], true));
             r.Add(a.jabejai(r[5], 1));
             r.Add(a.sadr(r[6]));
@@ -39,9 +39,9 @@ namespace TalraRio.Jafr_cs.mohandesi_book
             // Each letter's digit and its place (1 units, 2 tens, 3 hundreds, 4 thousands).
             r.Add(string.Concat(r[1].Select(c => { int p = a.A.IndexOf(c); return p == 27 ? "14" : (p % 9 + 1) + "" + (p / 9 + 1); })));
             r.Add(a.estentagh(a.kabir(r[1])));
-            r.Add(string.Concat(Enumerable.Range(0, 4).Select(o => string.Concat(r[3].Where(c => a.onsor(c) == o)))));
+            r.Add(string.Concat(ElmHorouf.tafkik.onsor(r[3])));
             r.Add(string.Concat(r[4].Select(c => a.A[ElmHorouf.hesab.rad_be_ahad(a.kabir(c.ToString())) - 1])));
-            r.Add(a.nazire(r[5], a.A));
+            r.Add(a.nazire(r[5], d_name.ابجد));
             r.Add(a.ayghagh(r[6]));
             r.Add(a.ayghagh(r[7]));
             return r.ToArray();
@@ -54,7 +54,7 @@ namespace TalraRio.Jafr_cs.mohandesi_book
         {
             var r = new List<string> { text, a.madakhel_harf(text, false) };
             r.Add(a.malfoozi(r[1]));
-            r.Add(a.nazire(r[2], a.A));
+            r.Add(a.nazire(r[2], d_name.ابجد));
             r.Add(a.enteghal(r[3], 4));
             r.Add(a.estentagh(a.kabir(r[4])));
             r.Add(a.moakhar(r[5]));
@@ -67,7 +67,7 @@ namespace TalraRio.Jafr_cs.mohandesi_book
             r.Add(a.malfoozi(r[1]));
             r.Add(a.estentagh(a.kabir(r[2])));
             r.Add(a.moakhar(r[3]));
-            r.Add(a.nazire(r[4], data.d(d_name.اهطم)));
+            r.Add(a.nazire(r[4], d_name.اهطم));
             return dour(r);
         }
 
@@ -75,12 +75,13 @@ namespace TalraRio.Jafr_cs.mohandesi_book
         {
             var r = new List<string> { text, a.madakhel_harf(text, false) };
             r.Add(a.malfoozi(r[1]));
-            r.Add(a.nazire(r[2], a.A));
+            r.Add(a.nazire(r[2], d_name.ابجد));
             // نسبت: tool.nesbat of each letter and the next; each number is a place of ابجد.
             List<int> nb = tool.nesbat(r[2]), nn = tool.nesbat(r[3]);
             r.Add(string.Concat(nb.Select(n => a.harf(n, a.A))));
             r.Add(string.Concat(nn.Select(n => a.harf(n, a.A))));
-            r.Add(string.Concat(nb.Select((n, i) => a.harf(n + nn[i], a.A))));
+            // استنطاق مکانی of each sum of the two نسبت numbers.
+            r.Add(string.Concat(nb.Select((n, i) => ElmHorouf.stentagh.makani(n + nn[i], d_name.ابجد))));
             r.Add(a.moakhar(r[6]));
             return dour(r);
         }

@@ -20,13 +20,13 @@ namespace TalraRio.Jafr_cs.mohandesi_book
         // مطلوب is the odd places of the second غریزه, طالب the even ones.
         public static string[] ravesh_1(string text)
         {
-            var r = new List<string> { text, a.gharize(text, a.A) };
-            r.Add(a.gharize(r[1], data.d(d_name.اهطم)));
+            var r = new List<string> { text, a.gharize(text, d_name.ابجد) };
+            r.Add(a.gharize(r[1], d_name.اهطم));
             r.Add(a.yek_dar_mian(r[2], true));
             r.Add(a.yek_dar_mian(r[2], false));
             r.Add(r[4] + r[4] + r[4]);
-            r.Add(a.nazire(r[2], data.d(d_name.اجهز)));
-            r.Add(a.nazire(r[4], data.d(d_name.اجهز)));
+            r.Add(a.nazire(r[2], d_name.اجهز));
+            r.Add(a.nazire(r[4], d_name.اجهز));
             return r.ToArray();
         }
 
@@ -35,7 +35,7 @@ namespace TalraRio.Jafr_cs.mohandesi_book
         {
             var r = new List<string> { text, a.estentagh(a.kabir(text)) + a.estentagh(a.kabir(date)) + a.estentagh(saat) + a.estentagh(a.kabir(harf_change.alefbae(kokab))) };
             r.Add(a.malfoozi(r[1]));
-            r.Add(a.nazire(r[2], a.A));
+            r.Add(a.nazire(r[2], d_name.ابجد));
             r.Add(quran);
             r.Add(a.estentagh(a.kabir(r[3])) + a.estentagh(a.kabir(r[4])));
             r.Add(a.moakhar(r[5]));
@@ -51,7 +51,7 @@ namespace TalraRio.Jafr_cs.mohandesi_book
             r.Add(a.emtezaj(r[1], r[3]));
             r.Add(a.jam_joft(r[4]));
             r.Add(a.moakhar(r[5]));
-            r.Add(a.nazire(r[6], a.A));
+            r.Add(a.nazire(r[6], d_name.ابجد));
             return dour(r);
         }
 
@@ -74,7 +74,7 @@ namespace TalraRio.Jafr_cs.mohandesi_book
             r.Add(a.laght(r[1] + r[2], 4));
             r.Add(a.jam_joft(r[3]));
             foreach (d_name d in new[] { d_name.ابجد, d_name.ابتث, d_name.اهطم, d_name.ایقغ })
-                r.Add(a.nazire(r[4], data.d(d)));
+                r.Add(a.nazire(r[4], d));
             int s = math_old_cls.math_old.tarh_esghat(saat - 1, 5);
             r.Add(string.Concat(r[4].Select((c, j) => { int m = (s + j) % 8; return r[4 + (m < 5 ? m : 8 - m)][j]; })));
             r.Add(a.moakhar(r[9]));
@@ -86,7 +86,7 @@ namespace TalraRio.Jafr_cs.mohandesi_book
             var r = new List<string> { a.madakhel_harf(text, true), a.hazf(text + date) };
             r.Add(r[0] + r[1]);
             r.Add(a.laght(r[2], 4));
-            r.Add(a.nazire(r[3], a.A));
+            r.Add(a.nazire(r[3], d_name.ابجد));
             r.Add(a.vazi_jadvali(r[4], true));
             r.Add(a.moakhar(r[5]));
             return dour(r);
