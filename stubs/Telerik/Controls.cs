@@ -139,7 +139,7 @@ namespace Telerik.WinControls.UI
     /// places. DateTime: Mask is a date format; Value is the DateTime the text shows.</summary>
     public class RadMaskedEditBox : RadControl
     {
-        readonly MaskedTextBox box = new MaskedTextBox { TextMaskFormat = MaskFormat.IncludePromptAndLiterals };
+        readonly MaskedTextBox box = new MaskedTextBox();
         string mask = ""; MaskType type; object value; bool syncing;
         public event EventHandler ValueChanged;
 
@@ -157,7 +157,7 @@ namespace Telerik.WinControls.UI
         }
 
         bool Parse(string s, out DateTime d) => DateTime.TryParseExact(s, mask, CultureInfo.InvariantCulture, DateTimeStyles.None, out d);
-        void Apply() => box.Mask = type == MaskType.Standard ? mask : "";
+        void Apply() { box.Mask = type == MaskType.Standard ? mask : ""; box.TextMaskFormat = MaskFormat.IncludePromptAndLiterals; }
 
         public string Mask { get => mask; set { mask = value ?? ""; Apply(); } }
         public MaskType MaskType { get => type; set { type = value; Apply(); } }

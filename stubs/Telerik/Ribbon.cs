@@ -103,6 +103,8 @@ namespace Telerik.WinControls.UI
                 group.Arrange(this);
                 busy = false;
             }
+            protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); PerformLayout(); }
+            protected override void OnRightToLeftChanged(EventArgs e) { base.OnRightToLeftChanged(e); PerformLayout(); }
         }
 
         // Items are placed from the reading side: from the right when the group is right-to-left.
@@ -137,15 +139,36 @@ namespace Telerik.WinControls.UI
         }
     }
 
+    /// <summary>A row of items placed from the reading side (from the right when right-to-left);
+    /// hidden items take no room.</summary>
+    internal sealed class ItemRow : Panel
+    {
+        readonly RadItemOwnerCollection items;
+        internal ItemRow(RadItemOwnerCollection items)
+        {
+            this.items = items;
+            items.changed = () => { Controls.Clear(); foreach (var i in items) Controls.Add(i.View()); PerformLayout(); };
+        }
+        protected override void OnLayout(LayoutEventArgs e)
+        {
+            int x = 3;
+            foreach (var i in items)
+            {
+                if (i.Visibility != ElementVisibility.Visible || i.view == null) continue;
+                var v = i.view;
+                if (v.AutoSize) v.Size = v.GetPreferredSize(Size.Empty);
+                v.Location = new Point(RightToLeft == RightToLeft.Yes ? Width - x - v.Width : x, Math.Max(0, (Height - v.Height) / 2));
+                x += v.Width + 3;
+            }
+        }
+        protected override void OnHandleCreated(EventArgs e) { base.OnHandleCreated(e); PerformLayout(); }
+        protected override void OnRightToLeftChanged(EventArgs e) { base.OnRightToLeftChanged(e); PerformLayout(); }
+    }
+
     public class RibbonTab : RadItem
     {
-        FlowLayoutPanel flow;
         bool selected;
-        public RibbonTab()
-        {
-            Items = new RadItemOwnerCollection(this);
-            Items.changed = Fill;
-        }
+        public RibbonTab() { Items = new RadItemOwnerCollection(this); }
         public RadItemOwnerCollection Items { get; }
         public bool IsSelected
         {
@@ -153,19 +176,12 @@ namespace Telerik.WinControls.UI
             set { selected = value; if (value && view is TabPage p && p.Parent is TabControl t) t.SelectedTab = p; }
         }
 
-        void Fill()
-        {
-            if (flow == null) return;
-            flow.Controls.Clear();
-            foreach (var i in Items) flow.Controls.Add(i.View());
-        }
-
         internal override Control Make()
         {
             var page = new TabPage();
-            flow = new FlowLayoutPanel { Dock = DockStyle.Fill, WrapContents = false, AutoScroll = true };
-            page.Controls.Add(flow);
-            Fill();
+            var row = new ItemRow(Items) { Dock = DockStyle.Fill };
+            page.Controls.Add(row);
+            Items.changed();
             return page;
         }
     }
@@ -198,6 +214,7 @@ namespace Telerik.WinControls.UI
         {
             SetStyle(ControlStyles.Selectable, false);
             Dock = DockStyle.Top;
+            Height = 154;
             CommandTabs = new RadItemOwnerCollection(null);
             CommandTabs.changed = () =>
             {
@@ -218,19 +235,13 @@ namespace Telerik.WinControls.UI
     /// <summary>A strip docked at the bottom of its form, showing its label items from the reading side.</summary>
     public class RadStatusStrip : RadControl
     {
-        readonly FlowLayoutPanel flow = new FlowLayoutPanel { WrapContents = false };
         public RadStatusStrip()
         {
             SetStyle(ControlStyles.Selectable, false);
             Dock = DockStyle.Bottom;
+            Height = 25;
             Items = new RadItemOwnerCollection(null);
-            Items.changed = () => { flow.Controls.Clear(); foreach (var i in Items) flow.Controls.Add(i.View()); };
-            Host(flow, null);
-        }
-        protected override void OnLayout(LayoutEventArgs e)
-        {
-            flow.FlowDirection = RightToLeft == RightToLeft.Yes ? FlowDirection.RightToLeft : FlowDirection.LeftToRight;
-            base.OnLayout(e);
+            Host(new ItemRow(Items), null);
         }
         public RadItemOwnerCollection Items { get; }
         public bool SizingGrip { get; set; }
