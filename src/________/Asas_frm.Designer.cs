@@ -161,12 +161,12 @@ namespace TalraRio.بخش_اصلی
         {
             if (harf_change_cls.harf_change.alefbae(this.matn.Text, false, false, false, false).Length > 0)
             {
-                this.radLabel1.Text = "دایره : " + data_cls.data.dayere_harf_name(MainMenu.menu.dn);
+                this.radLabel1.Text = "دایره : " + data_cls.data.dayere_harf_name(TalraRio.MainMenu.menu.dn);
                 string harf = harf_change_cls.harf_change.alefbae(this.matn.Text, false, false, false, false);
-                string[] jab = harf_change_cls.harf_change.space(ElmHorouf.asas_dour.jabejai(harf, MainMenu.menu.dn), true);
-                this.nazire.Text = harf_change_cls.harf_change.space(ElmHorouf.asas_dour.asas(harf, MainMenu.menu.dn, false), true);
-                this.gharize.Text = harf_change_cls.harf_change.space(ElmHorouf.asas_dour.asas(harf, MainMenu.menu.dn, true), true);
-                this.motenazer_txt.Text = harf_change_cls.harf_change.space(ElmHorouf.asas_dour.motenazer(harf, MainMenu.menu.dn, (TalraRio.Enums.d_name)this.dayere_list.SelectedIndex), true);
+                string[] jab = harf_change_cls.harf_change.space(ElmHorouf.asas_dour.jabejai(harf, TalraRio.MainMenu.menu.dn), true);
+                this.nazire.Text = harf_change_cls.harf_change.space(ElmHorouf.asas_dour.asas(harf, TalraRio.MainMenu.menu.dn, false), true);
+                this.gharize.Text = harf_change_cls.harf_change.space(ElmHorouf.asas_dour.asas(harf, TalraRio.MainMenu.menu.dn, true), true);
+                this.motenazer_txt.Text = harf_change_cls.harf_change.space(ElmHorouf.asas_dour.motenazer(harf, TalraRio.MainMenu.menu.dn, (TalraRio.Enums.d_name)this.dayere_list.SelectedIndex), true);
                 this.j1.Text = jab[0];
                 this.j2.Text = jab[1];
                 this.j3.Text = jab[2];
@@ -184,7 +184,7 @@ namespace TalraRio.بخش_اصلی
         private void help_1_btn_Click(object sender, EventArgs e)
         {
             بخش_اصلی.rahnama_frm nrahnama_frm = new rahnama_frm();
-            nrahnama_frm.MdiParent = MainMenu.menu;
+            nrahnama_frm.MdiParent = TalraRio.MainMenu.menu;
             nrahnama_frm.Show();
             nrahnama_frm.help_button(1, 2);
         }
@@ -293,43 +293,43 @@ namespace TalraRio.بخش_اصلی
                         break;
                     case "1":
                         بخش_اصلی.Hesab_frm nHesab_frm = new Hesab_frm();
-                        nHesab_frm.MdiParent = MainMenu.menu;
-                        nHesab_frm.Text += " | شماره " + ++MainMenu.menu.title[1];
+                        nHesab_frm.MdiParent = TalraRio.MainMenu.menu;
+                        nHesab_frm.Text += " | شماره " + ++TalraRio.MainMenu.menu.title[1];
                         nHesab_frm.Show();
                         nHesab_frm.menu_form_Click(get_value);
                         break;
                     case "2":
                         بخش_اصلی.Stentagh_frm nStentagh_frm = new Stentagh_frm();
-                        nStentagh_frm.MdiParent = MainMenu.menu;
-                        nStentagh_frm.Text += " | شماره " + ++MainMenu.menu.title[2];
+                        nStentagh_frm.MdiParent = TalraRio.MainMenu.menu;
+                        nStentagh_frm.Text += " | شماره " + ++TalraRio.MainMenu.menu.title[2];
                         nStentagh_frm.Show();
                         nStentagh_frm.menu_form_Click(value);
                         break;
                     case "3":
                         بخش_اصلی.Asas_frm nAsas_frm = new بخش_اصلی.Asas_frm();
-                        nAsas_frm.MdiParent = MainMenu.menu;
-                        nAsas_frm.Text += " | شماره " + ++MainMenu.menu.title[3];
+                        nAsas_frm.MdiParent = TalraRio.MainMenu.menu;
+                        nAsas_frm.Text += " | شماره " + ++TalraRio.MainMenu.menu.title[3];
                         nAsas_frm.Show();
                         nAsas_frm.menu_form_Click(get_value);
                         break;
                     case "4":
                         بخش_اصلی.Dour_frm nDour_frm = new Dour_frm();
-                        nDour_frm.MdiParent = MainMenu.menu;
-                        nDour_frm.Text += " | شماره " + ++MainMenu.menu.title[5];
+                        nDour_frm.MdiParent = TalraRio.MainMenu.menu;
+                        nDour_frm.Text += " | شماره " + ++TalraRio.MainMenu.menu.title[5];
                         nDour_frm.Show();
                         nDour_frm.menu_form_Click(get_value);
                         break;
                     case "5":
                         بخش_اصلی.Tafkik_frm nTafkik_frm = new Tafkik_frm();
-                        nTafkik_frm.MdiParent = MainMenu.menu;
-                        nTafkik_frm.Text += " | شماره " + ++MainMenu.menu.title[6];
+                        nTafkik_frm.MdiParent = TalraRio.MainMenu.menu;
+                        nTafkik_frm.Text += " | شماره " + ++TalraRio.MainMenu.menu.title[6];
                         nTafkik_frm.Show();
                         nTafkik_frm.menu_form_Click(get_value);
                         break;
                     case "6":
                         TalraRio.ابزار.Taksir_j_frm nTaksir_j_frm = new TalraRio.ابزار.Taksir_j_frm();
-                        nTaksir_j_frm.MdiParent = MainMenu.menu;
-                        nTaksir_j_frm.Text += " | شماره " + ++MainMenu.menu.title[8];
+                        nTaksir_j_frm.MdiParent = TalraRio.MainMenu.menu;
+                        nTaksir_j_frm.Text += " | شماره " + ++TalraRio.MainMenu.menu.title[8];
                         nTaksir_j_frm.Show();
                         nTaksir_j_frm.menu_form_Click(get_value);
                         break;
@@ -344,16 +344,16 @@ namespace TalraRio.بخش_اصلی
                             rules.Add(this.j3.Text);
                             rules.Add(this.j4.Text);
                             TalraRio.ابزار.Taksir_j_frm nTaksir_j_frm2 = new TalraRio.ابزار.Taksir_j_frm();
-                            nTaksir_j_frm2.MdiParent = MainMenu.menu;
-                            nTaksir_j_frm2.Text += " | شماره " + ++MainMenu.menu.title[8];
+                            nTaksir_j_frm2.MdiParent = TalraRio.MainMenu.menu;
+                            nTaksir_j_frm2.Text += " | شماره " + ++TalraRio.MainMenu.menu.title[8];
                             nTaksir_j_frm2.Show();
                             nTaksir_j_frm2.menu_form_emtezaj_Click(rules.ToArray());
                         }
                         break;
                     case "7":
                         TalraRio.ابزار.Bast_frm nBast_frm = new TalraRio.ابزار.Bast_frm();
-                        nBast_frm.MdiParent = MainMenu.menu;
-                        nBast_frm.Text += " | شماره " + ++MainMenu.menu.title[9];
+                        nBast_frm.MdiParent = TalraRio.MainMenu.menu;
+                        nBast_frm.Text += " | شماره " + ++TalraRio.MainMenu.menu.title[9];
                         nBast_frm.Show();
                         nBast_frm.menu_form_Click(get_value);
                         break;
