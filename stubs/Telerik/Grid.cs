@@ -13,6 +13,24 @@ namespace Telerik.WinControls.UI
     public enum GridViewSelectionMode { FullRowSelect, CellSelect }
     public class TableViewDefinition { }
 
+    /// <summary>The DataGridView under RadGridView. It makes a cell current by itself when it is
+    /// shown or focused; only selection changes that a click, a key or the code asked for count.</summary>
+    internal sealed class GridBox : DataGridView
+    {
+        internal int acting;
+        DataGridViewCell kept;
+        internal void Act(Action a) { acting++; try { a(); } finally { acting--; kept = CurrentCell; } }
+        // Puts back the current cell the last asked-for change left.
+        internal void Restore()
+        {
+            if (acting > 0 || CurrentCell == kept) return;
+            CurrentCell = kept?.DataGridView == this ? kept : null;
+            if (CurrentCell == null) ClearSelection();
+        }
+        protected override void OnMouseDown(MouseEventArgs e) => Act(() => base.OnMouseDown(e));
+        protected override bool ProcessDataGridViewKey(KeyEventArgs e) { acting++; try { return base.ProcessDataGridViewKey(e); } finally { acting--; } }
+    }
+
     public class GridViewColumn
     {
         internal readonly DataGridViewTextBoxColumn col = new DataGridViewTextBoxColumn { SortMode = DataGridViewColumnSortMode.NotSortable };
@@ -25,10 +43,9 @@ namespace Telerik.WinControls.UI
             get => col.DataGridView?.CurrentCell?.ColumnIndex == col.Index;
             set
             {
-                var g = col.DataGridView;
-                if (g == null) return;
-                if (value) { int r = g.CurrentCell?.RowIndex ?? 0; if (r < g.RowCount) g.CurrentCell = g[col.Index, r]; }
-                else if (IsCurrent) g.CurrentCell = null;
+                if (!(col.DataGridView is GridBox g)) return;
+                if (value) { int r = g.CurrentCell?.RowIndex ?? 0; if (r < g.RowCount) g.Act(() => g.CurrentCell = g[col.Index, r]); }
+                else if (IsCurrent) g.Act(() => g.CurrentCell = null);
             }
         }
         public string Name { get => col.Name; set => col.Name = value; }
@@ -90,10 +107,9 @@ namespace Telerik.WinControls.UI
             get => row.DataGridView?.CurrentCell?.RowIndex == row.Index;
             set
             {
-                var g = row.DataGridView;
-                if (g == null) return;
-                if (value) { int c = g.CurrentCell?.ColumnIndex ?? 0; if (c < g.ColumnCount) g.CurrentCell = g[c, row.Index]; }
-                else if (IsCurrent) g.CurrentCell = null;
+                if (!(row.DataGridView is GridBox g)) return;
+                if (value) { int c = g.CurrentCell?.ColumnIndex ?? 0; if (c < g.ColumnCount) g.Act(() => g.CurrentCell = g[c, row.Index]); }
+                else if (IsCurrent) g.Act(() => g.CurrentCell = null);
             }
         }
     }
@@ -147,7 +163,7 @@ namespace Telerik.WinControls.UI
     /// shows the menu ContextMenuOpening gives.</summary>
     public class RadGridView : RadControl
     {
-        readonly DataGridView g = new DataGridView
+        readonly GridBox g = new GridBox
         {
             AllowUserToAddRows = false, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect,
             EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2, BackgroundColor = SystemColors.Window
@@ -162,12 +178,16 @@ namespace Telerik.WinControls.UI
             Rows = new GridViewRowCollection(g);
             MasterTemplate = new GridViewTemplate(g, Columns);
             Host(g, g);
-            g.SelectionChanged += (s, e) => SelectionChanged?.Invoke(this, e);
+            g.SelectionChanged += (s, e) =>
+            {
+                if (g.acting > 0) SelectionChanged?.Invoke(this, e);
+                else if (g.IsHandleCreated) g.BeginInvoke((Action)g.Restore);
+            };
             g.MouseUp += (s, e) =>
             {
                 if (e.Button != MouseButtons.Right) return;
                 var hit = g.HitTest(e.X, e.Y);
-                if (hit.RowIndex >= 0 && hit.ColumnIndex >= 0) g.CurrentCell = g[hit.ColumnIndex, hit.RowIndex];
+                if (hit.RowIndex >= 0 && hit.ColumnIndex >= 0) g.Act(() => g.CurrentCell = g[hit.ColumnIndex, hit.RowIndex]);
                 var a = new ContextMenuOpeningEventArgs();
                 ContextMenuOpening?.Invoke(this, a);
                 a.ContextMenu?.Show(g, e.Location);
