@@ -270,7 +270,7 @@ namespace TalraRio.نجوم
 
         /// <summary>
         /// Builds the Gregorian date from the Shamsi spinners shifted by ekhtelaf days, writes it
-        /// back to the date box, and returns year, month and day.
+        /// back to the date box only when value_changed is set, and returns year, month and day.
         /// </summary>
         private int[] get_time_miladi(int ekhtelaf = 0, bool value_changed = false)
         {
@@ -293,8 +293,8 @@ namespace TalraRio.نجوم
                     month = 1;
                 }
 
+                day -= maxday_month; // the length of the month being left
                 maxday_month = month_days(month);
-                day -= maxday_month;
             }
             else if (day < 1)
             {
@@ -314,12 +314,12 @@ namespace TalraRio.نجوم
             // the calendar.
             if (month == 12 && day == 30) day = 29;
 
-            shamsi_day_spin.Maximum = maxday_month;
+            if (value_changed) shamsi_day_spin.Maximum = maxday_month;
 
             // The DateTime constructor with a PersianCalendar reads year, month and day as Persian
             // and stores the Gregorian equivalent. The clock part is taken from the date box.
             var dt = new DateTime(year, month, day, dtime.Hour, dtime.Minute, dtime.Second, dtime.Millisecond, new PersianCalendar());
-            date_time_msk.Value = dt;
+            if (value_changed) date_time_msk.Value = dt;
 
             return new int[] { dt.Year, dt.Month, dt.Day };
         }
