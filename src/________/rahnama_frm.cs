@@ -29,8 +29,9 @@ namespace TalraRio.بخش_اصلی {
         }
         private void radButton1_Click(object sender, EventArgs e) {
             // SelectedNode is set at the end of add_nodes, so a node is selected once construction
-            // finishes.
-            string tag = (string)tree_view.SelectedNode.Tag, mor = tag, okhir = "";
+            // finishes. A node with children runs the sample of its first leaf.
+            RadTreeNode n = tree_view.SelectedNode; while (n.Nodes.Count > 0) n = n.Nodes[0];
+            string tag = (string)n.Tag, mor = tag, okhir = "";
             // Only three-part tags are split. For "1.5.9", mor becomes "1.5" and okhir becomes
             // "9". Two-part and one-part tags leave okhir empty.
             if (mor.Split('.').Length - 1 > 1) {
