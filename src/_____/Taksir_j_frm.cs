@@ -697,7 +697,7 @@ namespace TalraRio.ابزار
         }
         /// <summary>
         /// Loads a sample into the form and runs it. A tag starting with '5' selects mixing and
-        /// must have a second character: '0' picks repeat type 3, and anything else picks type 0.
+        /// must have a second character: '0' picks type 0, and anything else picks repeat type 3.
         /// Any other tag must equal one of the method list's tags.
         /// </summary>
         public void nemooneh(string tag)
@@ -706,7 +706,7 @@ namespace TalraRio.ابزار
             if (tag[0] == '5')
             {
                 ravesh_lst.SelectedItem = ravesh_lst.Items.First(x => (string)x.Tag == "5");
-                noe_lst.SelectedItem = noe_lst.Items.First(x => (string)x.Tag == (tag[1] == '0' ? "3" : "0"));
+                noe_lst.SelectedItem = noe_lst.Items.First(x => (string)x.Tag == (tag[1] == '0' ? "0" : "3"));
                 // matn[1] exists only because selecting method 5 has just rebuilt the form with
                 // two inputs.
                 matn[1].Text = "یا علی مدد";
