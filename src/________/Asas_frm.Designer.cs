@@ -249,7 +249,7 @@ namespace TalraRio.بخش_اصلی
         {
             RadMenuItem item = ((RadMenuItem)(sender));
             this.radButton1_Click(null, null);
-            if (this.nazire.Text.Length > 0)
+            if (this.matn.Text.Length > 0)
             {
                 string res = "";
                 if ((((string)(item.Tag)) == "all1"))

@@ -181,9 +181,9 @@ namespace TalraRio.بخش_اصلی
         {
             RadMenuItem item = (RadMenuItem)sender;
             // Runs the calculation first so the copied text matches the current input. Nothing is
-            // copied unless the main value is above zero.
+            // copied after a refused run (it clears matn) or when the main value is not above zero.
             radButton1_Click(null, null);
-            if (radSpinEditor1.Value > 0)
+            if (matn.Text.Length > 0 && radSpinEditor1.Value > 0)
             {
                 string value = "";
                 // all1 gives the five numbers one per line, each followed by CRLF. all2 adds a
