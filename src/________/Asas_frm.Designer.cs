@@ -334,7 +334,7 @@ namespace TalraRio.بخش_اصلی
                         nTaksir_j_frm.menu_form_Click(get_value);
                         break;
                     case "6_2":
-                        if (ac.Name == "nazire" || ac.Name == "gharize" || ac.Name == "motenazer_txt")
+                        if (ac.Parent.Name == "nazire" || ac.Parent.Name == "gharize" || ac.Parent.Name == "motenazer_txt")
                             c1 = true;
                         else
                         {
