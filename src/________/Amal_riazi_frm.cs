@@ -181,6 +181,7 @@ namespace TalraRio.بخش_اصلی
             m_dour_item.Click += m_copy_click;
             m_tafkik_item.Click += m_copy_click;
             m_taksir_item.Click += m_copy_click;
+            m_taksir_emtezaj_item.Click += m_copy_click;
             m_bast_item.Click += m_copy_click;
             // The copy menu on the result numbers has its own handler, because it works on
             // active_num and not on selected text.
@@ -391,6 +392,8 @@ namespace TalraRio.بخش_اصلی
                         Taksir_j_frm taksirJEm = new Taksir_j_frm {MdiParent = MainMenu.menu};
                         taksirJEm.Text = taksirJEm.Text + " | شماره " + ++MainMenu.menu.title[8];
                         taksirJEm.Show();
+                        // The seven readings of the column (makani or kabir) of the box clicked.
+                        array = boxBase.Parent.Name.StartsWith("makani") ? new[] { makani_txt_1.Text, makani_txt_2.Text, makani_txt_3.Text, makani_txt_4.Text, makani_txt_5.Text, makani_txt_6.Text, makani_txt_7.Text } : new[] { kabir_txt_1.Text, kabir_txt_2.Text, kabir_txt_3.Text, kabir_txt_4.Text, kabir_txt_5.Text, kabir_txt_6.Text, kabir_txt_7.Text };
                         taksirJEm.menu_form_emtezaj_Click(array);
                         break;
                     case "7":
