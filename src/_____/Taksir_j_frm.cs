@@ -872,6 +872,8 @@ namespace TalraRio.ابزار
                         Emtezaj.MdiParent = MainMenu.menu;
                         Emtezaj.Text += " | شماره " + (++MainMenu.menu.title[8]);
                         Emtezaj.Show();
+                        // Each line of the copied text (the zomam rows, or the one result) is one input.
+                        payani_dour = c.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
                         Emtezaj.menu_form_emtezaj_Click(payani_dour);
                         break;
                     case "7":
