@@ -177,7 +177,7 @@ namespace TalraRio.ابزار
                     string sap = "";
                     // Indexes 1 and 2 build a string from the first or last letter of every part;
                     // text_bool has already ruled out empty parts, which Substring needs.
-                    if (taksir_list.SelectedIndex > 2) sap = text[taksir_list.SelectedIndex - 2];
+                    if (taksir_list.SelectedIndex > 2) sap = text[taksir_list.SelectedIndex - 3];
                     else
                         for (int i = 0; i < text.Length; i++)
                             sap += (taksir_list.SelectedIndex == 1 ? text[i].Substring(0, 1) : text[i].Substring(text[i].Length - 1, 1));
