@@ -240,9 +240,8 @@ namespace TalraRio.ابزار
         {
             view.Columns.Clear(); view.Rows.Clear();
             view.Font = new Font("Segoe UI", 12F);
-            // Column count comes from the first row only; every other row must be at least that
-            // long or Substring throws.
-            for (int i = 0; i < text[0].Length; i++)
+            // Column count comes from the longest row; shorter rows leave their last cells empty.
+            for (int i = 0; i < text.Max(x => x.Length); i++)
             {
                 GridViewTextBoxColumn column = new GridViewTextBoxColumn();
                 column.Width = 25;
@@ -251,8 +250,8 @@ namespace TalraRio.ابزار
             }
             for (int i = 0; i < text.Length; i++)
             {
-                string[] rows = new string[text[0].Length];
-                for (int j = 0; j < text[0].Length; j++)
+                string[] rows = new string[text.Max(x => x.Length)];
+                for (int j = 0; j < text[i].Length; j++)
                     rows[j] += text[i].Substring(j, 1);
                 view.Rows.Add(rows);
             }
