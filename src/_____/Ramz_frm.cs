@@ -203,7 +203,7 @@ namespace TalraRio.ابزار
             {
                 // The ighagi line is added only when encoding, matching the box being disabled
                 // when decoding.
-                copytext = "«استنطاق»\r\n" +
+                copytext = "«" + DAlert1.CaptionText + "»\r\n" +
                            matn.Text + "\r\n" +
                         dayere_lbl.Text + "\r\n" +
                         ((radio_1.IsChecked) ? radio_1.Text : radio_2.Text) + "\r\n" +
