@@ -181,13 +181,13 @@ namespace TalraRio.ابزار
             // 
             this.payani_g.AccessibleRole = System.Windows.Forms.AccessibleRole.Grouping;
             this.payani_g.Controls.Add(this.payani_txt);
-            this.payani_g.HeaderText = "ورودی";
+            this.payani_g.HeaderText = "خروجی";
             this.payani_g.Location = new System.Drawing.Point(12, 174);
             this.payani_g.Name = "payani_g";
             this.payani_g.Size = new System.Drawing.Size(318, 226);
             this.payani_g.TabIndex = 1;
             this.payani_g.TabStop = false;
-            this.payani_g.Text = "ورودی";
+            this.payani_g.Text = "خروجی";
             this.payani_g.ThemeName = "TelerikMetro";
             // 
             // run_context
