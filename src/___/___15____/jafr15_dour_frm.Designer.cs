@@ -71,12 +71,12 @@ namespace TalraRio.جفر.جفر15سطری
             this.group.Controls.Add(this.text_1);
             this.group.Controls.Add(this.text_3);
             this.group.Controls.Add(this.radButton1);
-            this.group.HeaderText = "نسبت دو متن";
+            this.group.HeaderText = "اساس تا دور";
             this.group.Location = new System.Drawing.Point(608, 12);
             this.group.Name = "group";
             this.group.Size = new System.Drawing.Size(260, 122);
             this.group.TabIndex = 0;
-            this.group.Text = "نسبت دو متن";
+            this.group.Text = "اساس تا دور";
             this.group.ThemeName = "TelerikMetro";
             // 
             // text_1
