@@ -325,10 +325,10 @@ namespace TalraRio.جفر.مهندسی
                             // This method gets a fixed list of twelve labels and no fill loop.
                             // jafr is expected to have no more than twelve rows.
                             namess.Add("غریزه");
-                            namess.Add("شمارش 5-4-3-2");
-                            namess.Add("شمارش 5-4-3");
-                            namess.Add("شمارش 5-4");
-                            namess.Add("شمارش 5");
+                            namess.Add("شمارش " + text);
+                            namess.Add("شمارش " + text.Substring(0, 5));
+                            namess.Add("شمارش " + text.Substring(0, 3));
+                            namess.Add("شمارش " + text.Substring(0, 1));
                             namess.Add("باقی حروف");
                             namess.Add("جمع دسته‌ها");
                             this.jadval(jafr, namess);
