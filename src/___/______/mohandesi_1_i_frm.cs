@@ -345,6 +345,7 @@ namespace TalraRio.جفر.مهندسی
             // the earlier table instead of adding to it.
             this.GridView.Columns.Clear();
             this.GridView.Rows.Clear();
+            this.soal_txt.Text = "";
             // The grid uses a larger font than the form so that the single letters in each cell
             // are easy to read.
             this.GridView.Font = new Font("Segoe UI", 14f);
