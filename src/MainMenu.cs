@@ -301,11 +301,11 @@ namespace TalraRio
         #endregion
 
         #region پیوندها
-        private void linksite_Click(object sender, EventArgs e) => Process.Start("https://igap.net/sample_channel");
+        private void linksite_Click(object sender, EventArgs e) => Process.Start("http://sample-site.example");
 
-        private void igap_btn_Click(object sender, EventArgs e) => Process.Start("https://sapp.ir/sample_channel");
+        private void igap_btn_Click(object sender, EventArgs e) => Process.Start("https://igap.net/sample_channel");
 
-        private void sapp_btn_Click(object sender, EventArgs e) => Process.Start("http://sample-site.example");
+        private void sapp_btn_Click(object sender, EventArgs e) => Process.Start("https://sapp.ir/sample_channel");
 
         private void telegram_channel_btn_Click(object sender, EventArgs e) => Process.Start("https://t.me/sample_channel");
 
