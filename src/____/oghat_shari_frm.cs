@@ -153,13 +153,14 @@ namespace TalraRio.نجوم
                 }
 
                 // The morning bound is dawn or sunrise, depending on the midnight method index (0
-                // or 1). The evening bound is yesterday's sunset.
-                hafte[today] = hafte_get(oghats[today][nime_shab_list.SelectedIndex], oghats[1][4]);
+                // or 1). The evening bound is today's sunset.
+                hafte[today] = hafte_get(oghats[today][nime_shab_list.SelectedIndex], oghats[today][4]);
 
                 base_hafte = hafte[today];
 
-                // chon bajkham ast
-                if (hafte[today] % 2 == 1) hafte[today]--;
+                // chon bajkham ast: the columns centre on today's night at any hour (after sunset
+                // too); bounds no time passes give today's day label, one before it is its night.
+                hafte[today] = hafte_get("00:00", "24:00") - 1;
 
                 // tarh 6 shab roz
                 for (int h = 0, afzodan = 1; h < 6; h++)
@@ -201,7 +202,7 @@ namespace TalraRio.نجوم
 
                 double time_sobh_now = oghats_double[today][nime_shab_list.SelectedIndex], tme_shab_now = oghats_double[today][4];
                 // The current column is the one that carries the un-rounded label from hafte_get,
-                // before the odd-to-even step.
+                // not the centre label.
                 hafte_current[0] = hafte.ToList().IndexOf(base_hafte);
 
                 for (int h_i = 1; h_i < 12 + 1; h_i++)
