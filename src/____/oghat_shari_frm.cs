@@ -153,13 +153,14 @@ namespace TalraRio.نجوم
                 }
 
                 // The morning bound is dawn or sunrise, depending on the midnight method index (0
-                // or 1). The evening bound is yesterday's sunset.
-                hafte[today] = hafte_get(oghats[today][nime_shab_list.SelectedIndex], oghats[1][4]);
+                // or 1). The evening bound is today's sunset.
+                hafte[today] = hafte_get(oghats[today][nime_shab_list.SelectedIndex], oghats[today][4]);
 
                 base_hafte = hafte[today];
 
-                // chon bajkham ast
-                if (hafte[today] % 2 == 1) hafte[today]--;
+                // chon bajkham ast: the columns centre on today's night at any hour (after sunset
+                // too); bounds no time passes give today's day label, one before it is its night.
+                hafte[today] = hafte_get("00:00", "24:00") - 1;
 
                 // tarh 6 shab roz
                 for (int h = 0, afzodan = 1; h < 6; h++)
@@ -201,7 +202,7 @@ namespace TalraRio.نجوم
 
                 double time_sobh_now = oghats_double[today][nime_shab_list.SelectedIndex], tme_shab_now = oghats_double[today][4];
                 // The current column is the one that carries the un-rounded label from hafte_get,
-                // before the odd-to-even step.
+                // not the centre label.
                 hafte_current[0] = hafte.ToList().IndexOf(base_hafte);
 
                 for (int h_i = 1; h_i < 12 + 1; h_i++)
@@ -270,7 +271,7 @@ namespace TalraRio.نجوم
 
         /// <summary>
         /// Builds the Gregorian date from the Shamsi spinners shifted by ekhtelaf days, writes it
-        /// back to the date box, and returns year, month and day.
+        /// back to the date box only when value_changed is set, and returns year, month and day.
         /// </summary>
         private int[] get_time_miladi(int ekhtelaf = 0, bool value_changed = false)
         {
@@ -293,8 +294,8 @@ namespace TalraRio.نجوم
                     month = 1;
                 }
 
+                day -= maxday_month; // the length of the month being left
                 maxday_month = month_days(month);
-                day -= maxday_month;
             }
             else if (day < 1)
             {
@@ -314,12 +315,12 @@ namespace TalraRio.نجوم
             // the calendar.
             if (month == 12 && day == 30) day = 29;
 
-            shamsi_day_spin.Maximum = maxday_month;
+            if (value_changed) shamsi_day_spin.Maximum = maxday_month;
 
             // The DateTime constructor with a PersianCalendar reads year, month and day as Persian
             // and stores the Gregorian equivalent. The clock part is taken from the date box.
             var dt = new DateTime(year, month, day, dtime.Hour, dtime.Minute, dtime.Second, dtime.Millisecond, new PersianCalendar());
-            date_time_msk.Value = dt;
+            if (value_changed) date_time_msk.Value = dt;
 
             return new int[] { dt.Year, dt.Month, dt.Day };
         }

@@ -249,7 +249,7 @@ namespace TalraRio.بخش_اصلی
         {
             RadMenuItem item = ((RadMenuItem)(sender));
             this.radButton1_Click(null, null);
-            if (this.nazire.Text.Length > 0)
+            if (this.matn.Text.Length > 0)
             {
                 string res = "";
                 if ((((string)(item.Tag)) == "all1"))
@@ -334,7 +334,7 @@ namespace TalraRio.بخش_اصلی
                         nTaksir_j_frm.menu_form_Click(get_value);
                         break;
                     case "6_2":
-                        if (ac.Name == "nazire" || ac.Name == "gharize" || ac.Name == "motenazer_txt")
+                        if (ac.Parent.Name == "nazire" || ac.Parent.Name == "gharize" || ac.Parent.Name == "motenazer_txt")
                             c1 = true;
                         else
                         {
