@@ -262,6 +262,7 @@ namespace TalraRio.نجوم
             var dtime = (DateTime)date_time_msk.Value;
             PersianCalendar pc = new PersianCalendar();
 
+            shamsi_day_spin.Maximum = month_days(pc.GetMonth(dtime)); // the new month first, so its 31st is not cut to 30
             shamsi_day_spin.Value = pc.GetDayOfMonth(dtime);
             shamsi_month_spin.Value = pc.GetMonth(dtime);
             shamsi_year_spin.Value = pc.GetYear(dtime);
@@ -424,8 +425,9 @@ namespace TalraRio.نجوم
         private void date_time_msk_ValueChanged(object sender, EventArgs e)
         {
             // This runs only after construction. It fills the Shamsi spinners from the Gregorian
-            // box.
-            if (change_date) change_time_to_shamsi();
+            // box; meanwhile change_date is off, so the half-set spinners write no date back, and
+            // then the whole date goes back once (Esfand 30 becomes 29 there, as below).
+            if (change_date) { change_date = false; change_time_to_shamsi(); change_date = true; get_time_miladi(0, true); }
         }
 
         private void shamsi_spin_ValueChanged(object sender, EventArgs e)
