@@ -50,3 +50,23 @@ static class Ui
         return Assert.IsType<T>(m.ActiveMdiChild);
     }
 }
+
+static class Dialogs
+{
+    /// <summary>Runs body, answering with r every modal dialog (MessageBox, file dialog) it opens; returns their captions.</summary>
+    public static System.Collections.Generic.List<string> Answer(DialogResult r, Action body)
+    {
+        var seen = new System.Collections.Generic.List<string>();
+        using (var t = new System.Windows.Forms.Timer { Interval = 20 })
+        {
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
+                    if (f.Modal && f.Visible) { seen.Add(f.Text); f.DialogResult = r; }
+            };
+            t.Start();
+            body();
+        }
+        return seen;
+    }
+}
