@@ -14,6 +14,9 @@ namespace Telerik.WinControls.UI
     {
         RootRadElement root;
         public string ThemeName { get; set; }
+        // Mono measures the designers' font wider than Windows does, so font auto-scaling would grow
+        // every window by about a third past its own layout; the windows keep the sizes they were drawn at.
+        public new AutoScaleMode AutoScaleMode { get => base.AutoScaleMode; set { } }
         public RootRadElement RootElement => root ?? (root = new RootRadElement(this));
         public void BeginInit() { }
         public void EndInit() { }
