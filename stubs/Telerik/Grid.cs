@@ -120,8 +120,8 @@ namespace Telerik.WinControls.UI
         internal GridViewRowCollection(DataGridView g) { this.g = g; }
         public int Count => g.Rows.Count - (g.NewRowIndex >= 0 ? 1 : 0);
         public GridViewRowInfo this[int index] => index < Count ? GridViewRowInfo.Of(g.Rows[index]) : throw new ArgumentOutOfRangeException(nameof(index));
-        /// <summary>Adds one row, one cell per value.</summary>
-        public GridViewRowInfo Add(params object[] values) => this[g.Rows.Add(values)];
+        /// <summary>Adds one row, one cell per value; values past the last column are left out.</summary>
+        public GridViewRowInfo Add(params object[] values) => this[g.Rows.Add(values.Take(g.ColumnCount).ToArray())];
         public void Clear() => g.Rows.Clear();
     }
 
