@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -48,5 +50,24 @@ static class Ui
     {
         Field<RadItem>(m, button).PerformClick();
         return Assert.IsType<T>(m.ActiveMdiChild);
+    }
+
+    /// <summary>Runs act and closes every modal dialog (MessageBox, ShowDialog) it opens; returns their
+    /// texts (Mono's message box keeps its message in msgbox_text).</summary>
+    public static List<string> Alerts(Action act)
+    {
+        var seen = new List<string>();
+        var t = new System.Windows.Forms.Timer { Interval = 50 };
+        t.Tick += (s, e) =>
+        {
+            foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+            {
+                seen.Add(f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string ?? f.Text);
+                f.Close();
+            }
+        };
+        t.Start();
+        try { act(); } finally { t.Dispose(); }
+        return seen;
     }
 }
