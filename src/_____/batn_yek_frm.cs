@@ -155,7 +155,7 @@ namespace TalraRio.ابزار
         }
         private void taksir_list_SelectedIndexChanged(object sender, Telerik.WinControls.UI.Data.PositionChangedEventArgs e)//تکسیر
         {
-            if (taksir_list.SelectedIndex == -1) taksir_list.SelectedIndex = 0;
+            if (taksir_list.SelectedIndex == -1) { if (taksir_list.Items.Count == 0) return; taksir_list.SelectedIndex = 0; }
             // Clearing batn_int stops a later letter conversion or resize from using a table that
             // this grid has replaced.
             batn_int = null;
