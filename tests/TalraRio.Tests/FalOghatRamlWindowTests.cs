@@ -26,13 +26,15 @@ public class FalOghatRamlWindowTests
         var g = (DataGridView)v.Controls[0];
         var c = g.GetCellDisplayRectangle(col, row, false);
         Assert.False(c.IsEmpty);
-        return Dialogs.Answer(r, () => typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
-            .Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 1, c.X + c.Width / 2, c.Y + c.Height / 2, 0) }));
+        return Ui.Alerts(() => typeof(Control).GetMethod("OnMouseDown", BindingFlags.NonPublic | BindingFlags.Instance)
+            .Invoke(g, new object[] { new MouseEventArgs(MouseButtons.Left, 1, c.X + c.Width / 2, c.Y + c.Height / 2, 0) }), r);
     }
 
     // The grid's letters in red, blue or either (c empty), in reading order.
     static string Colour(RadGridView v, Color c) => string.Concat(Enumerable.Range(0, v.Rows.Count).SelectMany(r =>
         Enumerable.Range(0, v.Columns.Count).Select(k => v.Rows[r].Cells[k]).Where(x => c.IsEmpty ? x.Style.ForeColor == Color.Red || x.Style.ForeColor == Color.Blue : x.Style.ForeColor == c).Select(x => x.Value)));
+
+    const string porsesh = "آیا شیوه تفأل را مطالعه نموده و به آن عمل کردید؟";
 
     static XmlDocument Xml(string name)
     {
@@ -56,7 +58,7 @@ public class FalOghatRamlWindowTests
                 list.SelectedItem = list.Items.Single(i => (string)i.Tag == tag);
                 Assert.Equal(t.Length, j.Count(x => x.Enabled));
                 for (int i = 0; i < t.Length; i++) j[i].Text = t[i];
-                Assert.Empty(Dialogs.Answer(DialogResult.OK, run.PerformClick));
+                Assert.Empty(Ui.Alerts(run.PerformClick));
                 return payan.Text;
             }
             Assert.Equal(fal_abjadi.tale_101("محمدفاطمه"), Read(0, "101", "محمد", "فاطمه"));
@@ -69,11 +71,11 @@ public class FalOghatRamlWindowTests
             Assert.Equal(fal_abjadi.zaman_shoroo_kar_403("12", "5") + fal_abjadi.zaman_shoroo_kar_403("12", "5"), payan.Text);
             // Letters in a number field, or a name field without letters: the alert, and nothing read.
             j[1].Text = "پنج"; payan.Text = "";
-            Assert.Equal(new[] { "خطا" }, Dialogs.Answer(DialogResult.OK, run.PerformClick));
+            Assert.Equal(new[] { "تمامی گزینه‌ها باید فقط دارای رقم باشند نه حرف یا علامت!" }, Ui.Alerts(run.PerformClick));
             Assert.Equal("", payan.Text);
             list.SelectedItem = list.Items.Single(i => (string)i.Tag == "402");
             j[0].Text = "علی"; j[1].Text = "12!";
-            Assert.Equal(new[] { "خطا" }, Dialogs.Answer(DialogResult.OK, run.PerformClick));
+            Assert.Equal(new[] { "تمامی گزینه‌ها باید دارای حرف باشند!" }, Ui.Alerts(run.PerformClick));
             Assert.Equal("", payan.Text);
         });
     }
@@ -90,9 +92,9 @@ public class FalOghatRamlWindowTests
             var t = Xml("fal_ibn_arabi.xml").SelectSingleNode("/fal/jadval[@index='2']");
             Assert.Equal(t.Attributes["onvan"].Value, F<RadLabel>(ia, "onvan_lbl").Text);
             // Answered no: nothing read, the table list still free, and the next pick asks again.
-            Assert.Equal(new[] { "تفأل" }, Pick(view, 0, 0, DialogResult.No));
+            Assert.Equal(new[] { porsesh }, Pick(view, 0, 0, DialogResult.No));
             Assert.Equal("", pasokh.Text); Assert.True(list.Enabled);
-            Assert.Equal(new[] { "تفأل" }, Pick(view, 2, 3, DialogResult.Yes));
+            Assert.Equal(new[] { porsesh }, Pick(view, 2, 3, DialogResult.Yes));
             string harf = fal_jadvali.fal_ibn_arabi(23, t.Attributes["text"].Value, 5);
             var n = t.SelectSingleNode("javab[@index='4']");
             Assert.Equal(space(harf, true) + "\n" + n.Attributes["text"].Value + "\n\n" + n.Attributes["aye"].Value + "\n" + n.Attributes["num"].Value + "\n" + n.Attributes["tarjome"].Value, pasokh.Text);
@@ -183,7 +185,7 @@ public class FalOghatRamlWindowTests
 
                 // Saved, a new window reads the settings back.
                 calc.SelectedIndex = 7; z1.Value = 18; F<RadDropDownList>(f, "asr_m_list").SelectedIndex = 1;
-                Assert.Single(Dialogs.Answer(DialogResult.OK, F<RadButton>(f, "save_btn").PerformClick));
+                Assert.Equal(new[] { "ذخیره تنظیمات!" }, Ui.Alerts(F<RadButton>(f, "save_btn").PerformClick));
                 var g = Ui.Open<TalraRio.نجوم.oghat_shari_frm>(m, "oghat_btn");
                 Assert.Equal((1, 7, 1, 59.606m, 18m), (F<RadDropDownList>(g, "cities_list").SelectedIndex, F<RadDropDownList>(g, "calc_m_list").SelectedIndex,
                     F<RadDropDownList>(g, "asr_m_list").SelectedIndex, F<RadSpinEditor>(g, "longitude_num").Value, F<RadSpinEditor>(g, "z_1").Value));
@@ -239,7 +241,7 @@ public class FalOghatRamlWindowTests
             string state = "Nazli : " + (new InstalledFontCollection().Families.Any(x => x.Name == "Nazli") ? "نصب شده" : "نصب نشده");
             Assert.Equal(state, lbl.Text);
             // The file dialog cancelled: no message, nothing installed.
-            Assert.Single(Dialogs.Answer(DialogResult.Cancel, F<RadButton>(f, "nasb_btn").PerformClick));
+            Assert.Single(Ui.Alerts(F<RadButton>(f, "nasb_btn").PerformClick));
             Assert.Equal(state, lbl.Text);
         });
     }

@@ -53,8 +53,8 @@ static class Ui
     }
 
     /// <summary>Runs act and closes every modal dialog (MessageBox, ShowDialog) it opens; returns their
-    /// texts (Mono's message box keeps its message in msgbox_text).</summary>
-    public static List<string> Alerts(Action act)
+    /// texts (Mono's message box keeps its message in msgbox_text). With answer, that button answers them.</summary>
+    public static List<string> Alerts(Action act, DialogResult answer = DialogResult.None)
     {
         var seen = new List<string>();
         var t = new System.Windows.Forms.Timer { Interval = 50 };
@@ -63,31 +63,11 @@ static class Ui
             foreach (var f in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
             {
                 seen.Add(f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string ?? f.Text);
-                f.Close();
+                if (answer == DialogResult.None) f.Close(); else f.DialogResult = answer;
             }
         };
         t.Start();
         try { act(); } finally { t.Dispose(); }
-        return seen;
-    }
-}
-
-static class Dialogs
-{
-    /// <summary>Runs body, answering with r every modal dialog (MessageBox, file dialog) it opens; returns their captions.</summary>
-    public static System.Collections.Generic.List<string> Answer(DialogResult r, Action body)
-    {
-        var seen = new System.Collections.Generic.List<string>();
-        using (var t = new System.Windows.Forms.Timer { Interval = 20 })
-        {
-            t.Tick += (s, e) =>
-            {
-                foreach (Form f in new System.Collections.ArrayList(Application.OpenForms))
-                    if (f.Modal && f.Visible) { seen.Add(f.Text); f.DialogResult = r; }
-            };
-            t.Start();
-            body();
-        }
         return seen;
     }
 }
