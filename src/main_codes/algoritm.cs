@@ -22,7 +22,7 @@ namespace TalraRio.main_codes
             bool akh = false;
             int jam_akhz = code.jame(akhz.ToArray());
 
-            while (list_int.Count > 0)
+            while (list_int.Count > 0 && jam_akhz + code.jame(list_int.ToArray()) >= majmooe)
             {
                 #region
                 if (jam_akhz + list_int[0] == majmooe)
