@@ -876,7 +876,7 @@ namespace TalraRio.بخش_اصلی
             // 
             radSpinEditor1.Font = new Font("Segoe UI", 12F);
             radSpinEditor1.Location = new Point(5, 21);
-            radSpinEditor1.Maximum = new decimal(new int[] {1410065407, 2, 0, 0});
+            radSpinEditor1.Maximum = int.MaxValue;
             radSpinEditor1.Name = "radSpinEditor1";
             radSpinEditor1.Size = new Size(50, 30);
             radSpinEditor1.TabIndex = 1;

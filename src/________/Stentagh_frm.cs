@@ -200,8 +200,8 @@ namespace TalraRio.بخش_اصلی
         {
             string all_num_str = math_old_cls.math_harf.num_just(Clipboard.GetText());
             // Only digits are kept from the clipboard text. Empty or digitless text, or a number
-            // beyond int range, makes Convert.ToInt32 throw.
-            radSpinEditor1.Value = Convert.ToInt32(all_num_str);
+            // beyond int range, leaves the number as it was.
+            if (int.TryParse(all_num_str, out int pasted)) radSpinEditor1.Value = pasted;
         }
         private void m_run_click(object sender, EventArgs e)
         {

@@ -67,6 +67,8 @@ public class AsasDourWindowTests
                 }
             }
             Assert.Equal(data.dayere_harf_name(d_name.ابجد) + " | " + data.dayere_adad_name(d_int.kabir), Ui.Field<RadLabel>(f, "radLabel1").Text);
+            // A typed value stops at the largest the operations take.
+            Ui.Field<RadSpinEditor>(f, "radSpinEditor1").Text = "9999999999"; Run(f); Assert.Equal(int.MaxValue - 999999, Ui.Field<RadSpinEditor>(f, "num_hasel_spn_2").Value);
         });
     }
 

@@ -143,6 +143,8 @@ public class MainToolsWindowTests
             Run("3000012005");
             Assert.Equal(harf_change.space(stentagh.kabir("3000012005", d_name.ابجد)[0], true), kabir.Text);
             Assert.Equal(harf_change.space(stentagh.makani(5786, d_name.ابجد), true), mak.Text);
+            // Pasting text without digits keeps the number.
+            Clipboard.SetText("بدون عدد"); F<RadMenuItem>(st, "m_paste_item").PerformClick(); Assert.Equal(3000012005m, number.Value);
         });
     }
 
