@@ -25,7 +25,12 @@ namespace Telerik.WinControls.UI
     /// <summary>The main window: an MDI container whose ribbon and status strip dock to its edges.</summary>
     public class RadRibbonForm : RadForm
     {
-        public RadRibbonForm() { IsMdiContainer = true; }
+        public RadRibbonForm()
+        {
+            IsMdiContainer = true;
+            // Mono raises MdiChildActivate when a child opens but not when one closes (which activates another or none).
+            Controls.OfType<MdiClient>().First().ControlRemoved += (s, e) => { if (IsHandleCreated) BeginInvoke((Action)(() => OnMdiChildActivate(EventArgs.Empty))); };
+        }
         public bool AllowAero { get; set; }
     }
 
