@@ -20,6 +20,8 @@ namespace Telerik.WinControls.UI
         public RootRadElement RootElement => root ?? (root = new RootRadElement(this));
         public void BeginInit() { }
         public void EndInit() { }
+        // On Windows that scaling resizes each window as it loads, which runs its SizeChanged layout once.
+        protected override void OnLoad(EventArgs e) { base.OnLoad(e); OnSizeChanged(EventArgs.Empty); }
     }
 
     /// <summary>The main window: an MDI container whose ribbon and status strip dock to its edges.</summary>
