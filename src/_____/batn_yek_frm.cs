@@ -352,7 +352,8 @@ namespace TalraRio.ابزار
         }
         private void m_copy_click(object sender, EventArgs e)
         {
-            if (view.Rows != null && view.Rows.Count > 0)
+            // A column the table lacks (a تکسیر grid) or no or an empty selected cell leaves nothing to copy.
+            if (view.Rows != null && view.Rows.Count > 0 && ((string)((RadMenuItem)sender).Tag == "9" ? view.SelectedCells.Count > 0 && view.SelectedCells[0].Value + "" != "" : view.Columns.Count > Convert.ToInt32(((RadMenuItem)sender).Tag) + 1))
             {
                 RadMenuItem copy_all = (RadMenuItem)sender;
                 string text = "";

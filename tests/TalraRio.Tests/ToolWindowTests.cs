@@ -151,6 +151,7 @@ public class ToolWindowTests
             Assert.Equal(taksir.zomam("علی", true, true, false, 1), Grid(f).Select(r => string.Concat(r)));
             taksir_list.SelectedIndex = 1;
             Assert.Equal(taksir.zomam("ااع", true, true, false, 1), Grid(f).Select(r => string.Concat(r)));
+            F<RadMenuItem>(f, "radMenuItem4").PerformClick(); Assert.Equal("متنی در جدول وجود ندارد!", Alert(f));
 
             // Five parts: the sign picks its ruling planet; مکسر by همه حالات.
             F<RadDropDownList>(f, "osuol_list").SelectedIndex = 1;
