@@ -166,7 +166,8 @@ namespace Telerik.WinControls.UI
         readonly GridBox g = new GridBox
         {
             AllowUserToAddRows = false, MultiSelect = false, SelectionMode = DataGridViewSelectionMode.FullRowSelect,
-            EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2, BackgroundColor = SystemColors.Window
+            EditMode = DataGridViewEditMode.EditOnKeystrokeOrF2, BackgroundColor = SystemColors.Window,
+            RowHeadersWidth = 20   // Telerik's row indicator column is narrow; the windows size their columns to it
         };
         public event EventHandler SelectionChanged;
         public event ContextMenuOpeningEventHandler ContextMenuOpening;
