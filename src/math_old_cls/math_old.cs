@@ -24,7 +24,8 @@ namespace TalraRio.math_old_cls
 
     public static class math_harf
     {
-        public static bool num_true(string text) => !string.IsNullOrEmpty(text) && text.All(c => c >= '0' && c <= '9');
+        // Persian and Arabic-Indic digits, which a Persian keyboard types, count as digits too.
+        public static bool num_true(string text) => !string.IsNullOrEmpty(text) && text.All(char.IsDigit);
 
         // Keeps the digits, Persian and Arabic-Indic ones turned into 0-9.
         public static string num_just(string text) => new string((text ?? "").Where(char.IsDigit).Select(c => (char)('0' + (int)char.GetNumericValue(c))).ToArray());

@@ -66,8 +66,8 @@ public class FalOghatRamlWindowTests
             Assert.Equal(fal_abjadi.ahval_mariz_5_309("حسنمریمتب"), Read(2, "309", "حسن", "مریم", "تب"));
             Assert.Equal(fal_abjadi.zaman_shoroo_kar_403("12", "5"), Read(3, "403", "12", "5"));
             Assert.Equal("منبع : سر المستتر ص 19", F<RadLabel>(f, "manba_lbl").Text);
-            // Pressed again, the reading is added below the last one.
-            run.PerformClick();
+            // Pressed again (the numbers in Persian digits), the reading is added below the last one.
+            j[0].Text = "۱۲"; j[1].Text = "۵"; Assert.Empty(Ui.Alerts(run.PerformClick));
             Assert.Equal(fal_abjadi.zaman_shoroo_kar_403("12", "5") + fal_abjadi.zaman_shoroo_kar_403("12", "5"), payan.Text);
             // Letters in a number field, or a name field without letters: the alert, and nothing read.
             j[1].Text = "پنج"; payan.Text = "";
