@@ -25,11 +25,11 @@ namespace TalraRio.ElmHorouf
         public static string[] jabejai(string letters, d_name dn) => jabe(letters, data.d(dn), 1);
 
         /// <summary>
-        /// نظیره (gharize false): the letter at the mirrored place, first with last (ا with غ in ابجد).
-        /// غریزه (true): the letter half the table away (ا with س in ابجد). Both undo themselves.
+        /// نظیره (gharize false): the letter facing it across the circle, half the table away (ا with س in ابجد).
+        /// غریزه (true): the letter at the mirrored place, first with last (ا with غ in ابجد). Both undo themselves.
         /// </summary>
         public static string asas(string letters, d_name dn, bool gharize) =>
-            bedal(letters, data.d(dn), (i, n) => gharize ? (i + n / 2) % n : n - 1 - i);
+            bedal(letters, data.d(dn), (i, n) => gharize ? n - 1 - i : (i + n / 2) % n);
 
         /// <summary>The letter at the same place of the other table.</summary>
         public static string motenazer(string letters, d_name az, d_name be) => bedal(letters, data.d(az), (i, n) => i, data.d(be));

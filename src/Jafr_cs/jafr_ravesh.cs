@@ -38,7 +38,7 @@ namespace TalraRio.Jafr_cs
             r.Add(pasokh);
             r.Add(pasokh.Substring(0, (pasokh.Length + 1) / 2));
             if (method == 1 || method == 3)
-                r.Add((int)circle == -1 ? string.Concat(pasokh.Select(c => d[27 - d.IndexOf(c)])) : jafr_amal.nazire(pasokh, circle));
+                r.Add((int)circle == -1 ? string.Concat(pasokh.Select(c => d[(d.IndexOf(c) + 14) % 28])) : jafr_amal.nazire(pasokh, circle));
             return r.ToArray();
         }
 
@@ -148,7 +148,7 @@ namespace TalraRio.Jafr_cs
         // بسط of the letters of s that are of kind k.
         internal static string bast_no(string s, int k) => malfoozi(string.Concat(s.Where(c => no(c) == k)));
 
-        // نظیره: the letter at the mirrored place of the table; غریزه: the letter half the table away.
+        // نظیره: the letter half the table away; غریزه: the letter at the mirrored place of the table.
         internal static string nazire(string s, d_name d) => asas_dour.asas(s, d, false);
         internal static string gharize(string s, d_name d) => asas_dour.asas(s, d, true);
 

@@ -8,10 +8,10 @@ using Xunit;
 public class AsasDourTests
 {
     [Fact]
-    public void Nazire_and_gharize_mirror_and_halve_the_table_and_undo_themselves()
+    public void Nazire_faces_across_the_circle_gharize_mirrors_and_both_undo_themselves()
     {
-        Assert.Equal("غظضذ", asas_dour.asas("ابجد", d_name.ابجد, false));
-        Assert.Equal("س ن", asas_dour.asas("ا غ", d_name.ابجد, true));
+        Assert.Equal("سعفص", asas_dour.asas("ابجد", d_name.ابجد, false));
+        Assert.Equal("غ ا", asas_dour.asas("ا غ", d_name.ابجد, true));
         foreach (d_name dn in Enum.GetValues(typeof(d_name)))
             foreach (bool b in new[] { false, true })
                 Assert.Equal(data.d(d_name.ابجد), asas_dour.asas(asas_dour.asas(data.d(d_name.ابجد), dn, b), dn, b));
@@ -35,7 +35,7 @@ public class AsasDourTests
     public void Dour_gives_the_nine_rows_in_the_window_order()
     {
         string[] d = asas_dour.dour("اغ", 2);
-        Assert.Equal(new[] { "اغ", "جب", "ظض", "یا", "اا", "غا" }, d.Take(6));
+        Assert.Equal(new[] { "اغ", "جب", "ظض", "یا", "اا", "سن" }, d.Take(6));
         Assert.Equal(new[] { asas_dour.asas("اغ", d_name.اهطم, false), asas_dour.asas("اغ", d_name.ابتث, false), asas_dour.asas("اغ", d_name.ایقغ, false) }, d.Skip(6));
     }
 

@@ -21,7 +21,7 @@ namespace TalraRio.Jafr_cs.mohandesi_book
         public static string[] ravesh_1(string text)
         {
             var r = new List<string> { text, a.gharize(text, d_name.ابجد) };
-            r.Add(a.gharize(r[1], d_name.اهطم));
+            r.Add(a.gharize(r[1], d_name.ابتث));
             r.Add(a.yek_dar_mian(r[2], true));
             r.Add(a.yek_dar_mian(r[2], false));
             r.Add(r[4] + r[4] + r[4]);
