@@ -21,14 +21,17 @@ namespace Telerik.WinControls.UI
         public override string ToString() => text;
     }
 
-    public class RadListDataItemCollection : Collection<RadListDataItem>
+    /// <summary>Items that tell their list when they or the list change (a renamed item redraws).</summary>
+    public class RadListDataItemCollection<T> : Collection<T> where T : RadListDataItem
     {
         internal Action changed;
-        protected override void InsertItem(int index, RadListDataItem item) { base.InsertItem(index, item); item.owner = changed; changed?.Invoke(); }
-        protected override void SetItem(int index, RadListDataItem item) { base.SetItem(index, item); item.owner = changed; changed?.Invoke(); }
+        protected override void InsertItem(int index, T item) { base.InsertItem(index, item); item.owner = changed; changed?.Invoke(); }
+        protected override void SetItem(int index, T item) { base.SetItem(index, item); item.owner = changed; changed?.Invoke(); }
         protected override void RemoveItem(int index) { this[index].owner = null; base.RemoveItem(index); changed?.Invoke(); }
         protected override void ClearItems() { foreach (var i in this) i.owner = null; base.ClearItems(); changed?.Invoke(); }
     }
+
+    public class RadListDataItemCollection : RadListDataItemCollection<RadListDataItem> { }
 
     /// <summary>A drop-down list (a ComboBox). With no item selected it shows the text set through
     /// Text, or else NullText in grey.</summary>
@@ -198,26 +201,15 @@ namespace Telerik.WinControls.UI
         public bool SelectNextOnDoubleClick { get; set; }
     }
 
-    public class ListViewDataItem
+    public class ListViewDataItem : RadListDataItem
     {
-        string text = "";
-        internal Action owner;
         public ListViewDataItem() { }
-        public ListViewDataItem(string text) { this.text = text ?? ""; }
-        public string Text { get => text; set { text = value ?? ""; owner?.Invoke(); } }
-        public object Tag { get; set; }
-        public Font Font { get; set; }
-        public override string ToString() => text;
+        public ListViewDataItem(string text) { Text = text; }
     }
 
-    public class ListViewDataItemCollection : Collection<ListViewDataItem>
+    public class ListViewDataItemCollection : RadListDataItemCollection<ListViewDataItem>
     {
-        internal Action changed;
         public void AddRange(params ListViewDataItem[] items) { foreach (var i in items) Add(i); }
-        protected override void InsertItem(int index, ListViewDataItem item) { base.InsertItem(index, item); item.owner = changed; changed?.Invoke(); }
-        protected override void SetItem(int index, ListViewDataItem item) { base.SetItem(index, item); item.owner = changed; changed?.Invoke(); }
-        protected override void RemoveItem(int index) { this[index].owner = null; base.RemoveItem(index); changed?.Invoke(); }
-        protected override void ClearItems() { foreach (var i in this) i.owner = null; base.ClearItems(); changed?.Invoke(); }
     }
 
     /// <summary>A list of items (a ListBox); nothing is selected until the user or the code selects.</summary>
