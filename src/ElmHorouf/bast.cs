@@ -171,7 +171,7 @@ namespace TalraRio.ElmHorouf
         static readonly string[] sadgan = { "", "صد", "دویست", "سیصد", "چهارصد", "پانصد", "ششصد", "هفتصد", "هشتصد", "نهصد" };
 
         // The Persian words of a number, e.g. 110 → "صد و ده".
-        static string adad_farsi(long n)
+        internal static string adad_farsi(long n)
         {
             if (n <= 0) return "صفر";
             List<string> s = new List<string>();

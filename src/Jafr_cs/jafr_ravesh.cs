@@ -137,16 +137,8 @@ namespace TalraRio.Jafr_cs
 
         internal static string malfoozi(string s) => bast.malfoozi_100(s, 1).Replace(" ", "");
 
-        // 0 ملفوظی (a name of three letters or more that does not end with its first letter), 1 ملبوبی
-        // (ends with it: واو میم نون), 2 مسروری (a name of two letters).
-        internal static int no(char c)
-        {
-            string n = bast.malfoozi_100(c.ToString(), 1);
-            return n.Length == 2 ? 2 : n[0] == n[n.Length - 1] ? 1 : 0;
-        }
-
-        // بسط of the letters of s that are of kind k.
-        internal static string bast_no(string s, int k) => malfoozi(string.Concat(s.Where(c => no(c) == k)));
+        // بسط of the letters of s that are of kind k: 0 ملفوظی, 1 ملبوبی, 2 مسروری (tafkik lists them the other way round).
+        internal static string bast_no(string s, int k) => malfoozi(tafkik.malfoozi(s, false)[2 - k]);
 
         // نظیره: the letter half the table away; غریزه: the letter at the mirrored place of the table.
         internal static string nazire(string s, d_name d) => asas_dour.asas(s, d, false);
@@ -184,10 +176,8 @@ namespace TalraRio.Jafr_cs
         }
         internal static string madakhel_harf(string s, bool chahar) => string.Concat(madakhel(s, chahar).Select(estentagh));
 
-        static readonly string[] adad = { "یک", "دو", "سه", "چهار", "پنج", "شش", "هفت", "هشت", "نه", "ده", "بیست", "سی", "چهل", "پنجاه", "شصت", "هفتاد", "هشتاد", "نود", "صد", "دویست", "سیصد", "چهارصد", "پانصد", "ششصد", "هفتصد", "هشتصد", "نهصد", "هزار" };
-
         // بسط عددی: the Persian word of each letter's ابجد value.
-        internal static string bast_adadi(string s) => harf_change.alefbae(string.Concat(s.Select(c => adad[A.IndexOf(c)])));
+        internal static string bast_adadi(string s) => harf_change.alefbae(string.Concat(s.Select(c => bast.adad_farsi(kabir(c.ToString())))));
 
         // The next letter of the same ایقغ row (ا ی ق غ, ب ک ر, ...).
         internal static string ayghagh(string s) => asas_dour.jabejai(s, d_name.ابجد)[2];
