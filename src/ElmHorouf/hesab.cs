@@ -42,7 +42,7 @@ namespace TalraRio.ElmHorouf
 
         public static int tedad_harf(string text) => harf_change.alefbae(text ?? "").Length;
 
-        const string noghte_dar = "بتثجخذزشضظغفقنی", noghte_tedad = "123111131112212";
+        const string noghte_dar = "بتثجخذزشضظغفقنی", noghte_tedad = "123111131111212";
 
         public static int noghte(string text) => harf_change.alefbae(text ?? "").Sum(c => noghte_dar.IndexOf(c) < 0 ? 0 : noghte_tedad[noghte_dar.IndexOf(c)] - '0');
 

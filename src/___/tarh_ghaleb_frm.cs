@@ -64,10 +64,9 @@ namespace TalraRio.جفر
 
         private void gride_change(string[] satr)
         {
-            // The grid gets one column per letter of row 8 when taksir is on, else of row 2, plus
-            // a name column; longer rows would overflow, so the row chosen must be the widest one
-            // produced.
-            int soal_int = satr[taksir_check.Checked ? 8 : 2].Length;
+            // The grid gets one column per letter of the widest row produced, plus a name column,
+            // so that no row overflows.
+            int soal_int = System.Linq.Enumerable.Max(satr, s => s.Length);
             this.GridView.Columns.Clear();
             this.GridView.Rows.Clear();
             this.GridView.Font = new Font("Segoe UI", 14);

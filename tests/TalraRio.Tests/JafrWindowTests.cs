@@ -104,22 +104,22 @@ public class JafrWindowTests
                 Assert.Equal(harf_change.space(r[0], true), Get(n, "soal_txt"));
             }
 
-            // طرح غالب: design 12 with ملفوظی; then تکسیر without it, which locks the design list and
-            // leaves the question (with its repeats) wider than the grid.
+            // طرح غالب: design 12 with ملفوظی; then without it, where the question (with its
+            // repeats) is the widest row; then تکسیر, which locks the design list.
             var t = Ui.Open<tarh_ghaleb_frm>(m, "radButtonElement3");
             var labels = Ui.Field<string[]>(t, "soal_list");
             Ui.Field<RadDropDownList>(t, "tarh_num_list").SelectedIndex = 2;
-            foreach (bool taksir in new[] { false, true })
+            foreach (var (lafz, taksir) in new[] { (true, false), (false, false), (false, true) })
             {
-                Ui.Field<RadCheckBox>(t, "lafz_check").Checked = !taksir;
+                Ui.Field<RadCheckBox>(t, "lafz_check").Checked = lafz;
                 Ui.Field<RadCheckBox>(t, "taksir_check").Checked = taksir;
                 Assert.Equal(!taksir, Ui.Field<RadDropDownList>(t, "tarh_num_list").Enabled);
                 Set(t, "matn", Soal);
                 Press(t);
-                r = jafr_ravesh.tarh_ghaleb_jafr(T, 12, !taksir, taksir);
-                int w = r[taksir ? 8 : 2].Length;
-                Assert.Equal(w + 1, Columns(t));
-                Assert.Equal(Rows(labels.Concat(Enumerable.Repeat(labels.Last(), r.Length)), r.Select(x => x.Substring(0, Math.Min(w, x.Length)))), Table(t));
+                r = jafr_ravesh.tarh_ghaleb_jafr(T, 12, lafz, taksir);
+                Assert.Equal(r.Max(x => x.Length) + 1, Columns(t));
+                Assert.Equal(Rows(labels.Concat(Enumerable.Repeat(labels.Last(), r.Length)), r), Table(t));
+                if (!lafz) Assert.Equal(Row(labels[0], "ایاسفرخیراست"), Table(t)[0]);
             }
 
             var k2 = Ui.Open<khorshid_jafr_frm>(m, "radButtonElement5");

@@ -93,6 +93,11 @@ public class MainToolsWindowTests
             Assert.Equal(harf_change.space(stentagh.kabir(v, d_name.ابجد)[1], true), F<RichTextBox>(st, "rich_kabir_txt").Text);
             Assert.Equal(data.payamha("k12"), alert.ContentText);
 
+            // Dots counted by hand: ف 1, ز 1, ف 1, ق 2.
+            matn.Text = "فاطمه زهرا فق";
+            F<RadButton>(h, "radButton1").PerformClick();
+            Assert.Equal(5, Value(h, 5));
+
             // Text without letters is cleared with v0, and run-and-copy then copies nothing.
             matn.Text = "123 !";
             F<RadMenuItem>(h, "m_copy_all_2").PerformClick();
