@@ -113,9 +113,9 @@ namespace TalraRio.فال
                     this.group.Visible = true;
                     int sel_num = (this.view.CurrentRow.Index * this.size[0]) + this.view.CurrentColumn.Index;
                     // Maps the clicked cell to a start position from 1 to gam. With 216 letters,
-                    // cell 1 gives 1, cell 8 gives 2, and cell 0 takes the table length instead,
-                    // so it gives 216 % 6 + 1 = 1.
-                    int sel = ((sel_num == 0 ? this.jadval.Length : sel_num - 1) % this.gam) + 1;
+                    // cell 1 gives 1, cell 8 gives 2, and cell 0 wraps to the last letter, so it
+                    // gives 215 % 6 + 1 = 6.
+                    int sel = ((sel_num == 0 ? this.jadval.Length - 1 : sel_num - 1) % this.gam) + 1;
                     // Colours every sixth letter from the start position to the end of the table.
                     // rang is raised before the test, so the first letter is red and the colours
                     // then alternate.
@@ -150,7 +150,7 @@ namespace TalraRio.فال
         private void radButton1_Click(object sender, EventArgs e)
         {
             string shive = "با جامه و تن طاهر و پاک جدول مورد نظر را انتخاب نموده\nو با حضور قلب و توجه کامل به مبدأ آفرینش نیت کنید\nو دو بیت مناجات را بخوانید و صلوات بر محمد و آل محمد بفرستید\n.و یکی از حروف صفحه را اتفاقی انتخاب کنید";
-            new baloon_frm("شیوه تفأل «فالنامه شیخ بهایی»", shive, 0, 0).ShowDialog();
+            using (var help = new baloon_frm("شیوه تفأل «فالنامه شیخ بهایی»", shive, 0, 0)) help.ShowDialog();
         }
         #endregion
     }

@@ -98,7 +98,7 @@ namespace TalraRio.جفر
             string txt = "جواب از سطر «صدر و مؤخر»\n" +
             "و سطور بعد آن، که دور وسیط است،\n" +
             "أخذ می\u200Cشود.";
-            new baloon_frm("أخذ جواب از «جفر سداسی»", txt, 0, 0).ShowDialog();
+            using (var help = new baloon_frm("أخذ جواب از «جفر سداسی»", txt, 0, 0)) help.ShowDialog();
         }
     }
 }

@@ -20,7 +20,7 @@ namespace TalraRio.main_codes
 
         public static bool FontIsAvailable(string strFontName)
         {
-            InstalledFontCollection objFecI = new InstalledFontCollection();
+            using InstalledFontCollection objFecI = new InstalledFontCollection();
             foreach (FontFamily ff in objFecI.Families)
             {
                 // Exact, case-sensitive match on the family name.
@@ -48,6 +48,7 @@ namespace TalraRio.main_codes
                 // (TrueType)".
                 key.SetValue(strFontFileName.Split('.')[0] + " (TrueType)", strFontFileName);
                 key.Close();
+                SendMessage(HWND_BROADCAST, WM_FONTCHANGE, 0, 0);
             }
             catch (Exception exc)
             {

@@ -41,7 +41,7 @@ public class FalJadvaliTests
             Assert.Equal(4, j.SelectNodes("doa").Count);
             for (int i = 0; i < 216; i++)
             {
-                int sel = ((i == 0 ? t.Length : i - 1) % 6) + 1;   // falname_sb_frm's rule
+                int sel = ((i == 0 ? t.Length - 1 : i - 1) % 6) + 1;   // falname_sb_frm's rule
                 var n = j.SelectSingleNode("javab[@index='" + (sel + 1 > 6 ? 1 : sel + 1) + "']");
                 string[] bit = fal_jadvali.sheikh_bahai(i, t, 6);
                 Assert.Equal(harf(n, "line1"), bit[0]);

@@ -116,6 +116,14 @@ public class FalOghatRamlWindowTests
             Assert.Equal(t.SelectSingleNode("javab[@index='5']").Attributes["line1"].Value, F<RadLabel>(sb, "sher1_lbl").Text);
             Assert.Equal(t.SelectSingleNode("javab[@index='5']").Attributes["line2"].Value, F<RadLabel>(sb, "sher2_lbl").Text);
             Assert.True(F<RadGroupBox>(sb, "group").Visible);
+            // The first cell wraps to the last letter: start 6 (red from cell 5) and couplet 1.
+            sb = Ui.Open<TalraRio.فال.falname_sb_frm>(m, "falname_sb_btn");
+            view = F<RadGridView>(sb, "view");
+            F<RadDropDownList>(sb, "mozoo_list").SelectedIndex = 1;
+            Pick(view, 0, 0, DialogResult.Yes);
+            Assert.Equal(Color.Red, view.Rows[0].Cells[5].Style.ForeColor);
+            Assert.NotEqual(Color.Red, view.Rows[0].Cells[0].Style.ForeColor);
+            Assert.Equal(t.SelectSingleNode("javab[@index='1']").Attributes["line1"].Value, F<RadLabel>(sb, "sher1_lbl").Text);
 
             // مفتاح الغیوب: cell (3, 5) = 41 reads answer 42.
             var mf = Ui.Open<TalraRio.فال.meftah_alghouob_frm>(m, "falname_meftah_btn");

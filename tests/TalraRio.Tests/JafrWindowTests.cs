@@ -190,10 +190,13 @@ public class JafrWindowTests
             Set(h, "matn", Soal);
             Set(h, "date_txt", date);
             saat.Value = 7;
-            Ui.Field<RadDropDownList>(h, "kokab_lst").SelectedIndex = 4;
             Assert.Equal(new[] { "حروف قرآنی وارد نشده است" }, Ui.Alerts(() => Press(h)));
             Assert.Equal(0, Table(h).Length);
             Set(h, "quran_txt", "الم ذلک الکتاب");
+            // No planet picked yet: the alert, not the placeholder «کوکب» read as a planet.
+            Assert.Equal(new[] { "کوکب انتخاب نشده است" }, Ui.Alerts(() => Press(h)));
+            Assert.Equal(0, Table(h).Length);
+            Ui.Field<RadDropDownList>(h, "kokab_lst").SelectedIndex = 4;
             Press(h);
             r = ravesh_1_iii.ravesh_2(T, harf_change.alefbae(date, false, false, false, false), 7, data.kokab_name((کوکب)4), harf_change.alefbae("الم ذلک الکتاب", false, false, false, false));
             Assert.Equal(Rows(new[] { "سوال", "مداخل اربعه", "بسط ملفوظی", "نظیره", "حروف صفحه", "استنطاق جمع‌ها و پیوند", tk }

@@ -84,19 +84,21 @@ namespace TalraRio.جفر.مهندسی
             string date = TalraRio.harf_change_cls.harf_change.alefbae(date_txt.Text, false, false, false, false);
             int saat = (int)saat_txt.Value;
             // The planet is passed by its shown name, not by index. Before any choice is made,
-            // this is the designer's placeholder text.
+            // this is the designer's placeholder text, so that case is refused below.
             string kokab = kokab_lst.Text;
             string quran = TalraRio.harf_change_cls.harf_change.alefbae(quran_txt.Text, false, false, false, false);
 
-            // The text must keep at least 3 letters after alefbae. Date and Quran letters are
-            // checked only while their boxes are enabled, and the selected method decides which
-            // boxes are enabled.
+            // The text must keep at least 3 letters after alefbae. Date, Quran letters and the
+            // planet are checked only while their boxes are enabled, and the selected method
+            // decides which boxes are enabled.
             if (text.Length < 3)
                 MessageBox.Show("متن وارد شده صحیح نیست");
             else if ((date_txt.Enabled && date.Length == 0))
                 MessageBox.Show("تاریخ وارد نشده است");
             else if ((quran_txt.Enabled && quran.Length == 0))
                 MessageBox.Show("حروف قرآنی وارد نشده است");
+            else if (kokab_lst.Enabled && kokab_lst.SelectedIndex < 0)
+                MessageBox.Show("کوکب انتخاب نشده است");
             else
             {
                 // The cases match the list order built in the constructor (0 to 5). If the list
