@@ -200,8 +200,8 @@ namespace TalraRio.بخش_اصلی
         {
             string all_num_str = math_old_cls.math_harf.num_just(Clipboard.GetText());
             // Only digits are kept from the clipboard text. Empty or digitless text, or a number
-            // beyond int range, leaves the number as it was.
-            if (int.TryParse(all_num_str, out int pasted)) radSpinEditor1.Value = pasted;
+            // beyond decimal range, leaves the number as it was.
+            if (decimal.TryParse(all_num_str, out decimal pasted)) radSpinEditor1.Value = pasted;
         }
         private void m_run_click(object sender, EventArgs e)
         {

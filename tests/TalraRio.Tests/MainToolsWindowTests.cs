@@ -150,6 +150,8 @@ public class MainToolsWindowTests
             Assert.Equal(harf_change.space(stentagh.makani(5786, d_name.ابجد), true), mak.Text);
             // Pasting text without digits keeps the number.
             Clipboard.SetText("بدون عدد"); F<RadMenuItem>(st, "m_paste_item").PerformClick(); Assert.Equal(3000012005m, number.Value);
+            // A number past int range is pasted as typed.
+            Clipboard.SetText("عدد 4000000000"); F<RadMenuItem>(st, "m_paste_item").PerformClick(); Assert.Equal(4000000000m, number.Value);
         });
     }
 
