@@ -260,7 +260,8 @@ namespace TalraRio.بخش_اصلی
                         cls_2.MdiParent = MainMenu.menu;
                         cls_2.Text += " | شماره " + ++MainMenu.menu.title[2];
                         cls_2.Show();
-                        // num is never assigned, so the new window always receives 0.
+                        // The value of the letters, as Hesab computes it and hands it on.
+                        num = MainMenu.menu.mohasebe(str);
                         cls_2.menu_form_Click(num);
                         break;
                     //-------------------------------------------------------
@@ -301,7 +302,8 @@ namespace TalraRio.بخش_اصلی
                         cls_7.MdiParent = MainMenu.menu;
                         cls_7.Text += " | شماره " + ++MainMenu.menu.title[8];
                         cls_7.Show();
-                        // emtezaj_arr is always empty here.
+                        // Each line of the text is one input.
+                        emtezaj_arr = str.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
                         cls_7.menu_form_emtezaj_Click(emtezaj_arr);
                         break;
                     //-------------------------------------------------------
