@@ -262,12 +262,12 @@ namespace TalraRio.نجوم
             var dtime = (DateTime)date_time_msk.Value;
             PersianCalendar pc = new PersianCalendar();
 
-            shamsi_day_spin.Maximum = month_days(pc.GetMonth(dtime)); // the new month first, so its 31st is not cut to 30
+            shamsi_day_spin.Maximum = month_days(pc.GetMonth(dtime), pc.GetYear(dtime)); // the new month first, so its 31st is not cut to 30
             shamsi_day_spin.Value = pc.GetDayOfMonth(dtime);
             shamsi_month_spin.Value = pc.GetMonth(dtime);
             shamsi_year_spin.Value = pc.GetYear(dtime);
 
-            shamsi_day_spin.Maximum = month_days((int)shamsi_month_spin.Value);
+            shamsi_day_spin.Maximum = month_days((int)shamsi_month_spin.Value, (int)shamsi_year_spin.Value);
         }
 
         /// <summary>
@@ -280,9 +280,9 @@ namespace TalraRio.نجوم
 
             int year = (int)shamsi_year_spin.Value;
             int month = (int)shamsi_month_spin.Value;
-            int day = (int)shamsi_day_spin.Value + ekhtelaf;
+            int day = Math.Min((int)shamsi_day_spin.Value, month_days(month, year)) + ekhtelaf; // a day the chosen month lacks is its last
 
-            int maxday_month = month_days(month);
+            int maxday_month = month_days(month, year);
 
             // A shifted day that leaves the month rolls into the next or previous month, wrapping
             // the year at month 12 or month 1.
@@ -296,7 +296,7 @@ namespace TalraRio.نجوم
                 }
 
                 day -= maxday_month; // the length of the month being left
-                maxday_month = month_days(month);
+                maxday_month = month_days(month, year);
             }
             else if (day < 1)
             {
@@ -307,14 +307,14 @@ namespace TalraRio.نجوم
                     month = 12;
                 }
 
-                maxday_month = month_days(month);
+                maxday_month = month_days(month, year);
                 // For example, day 0 in month 7 becomes month 6, day 0 + 31 = 31.
                 day += maxday_month;
             }
 
-            // Month 12 is always limited to 29 days here, so day 30 of that month never reaches
-            // the calendar.
-            if (month == 12 && day == 30) day = 29;
+            // Month 12 has 29 days except in a leap year, so its day 30 reaches the calendar only
+            // then.
+            if (month == 12 && day == 30 && month_days(month, year) == 29) day = 29;
 
             if (value_changed) shamsi_day_spin.Maximum = maxday_month;
 
@@ -327,7 +327,7 @@ namespace TalraRio.نجوم
         }
 
         // تعداد روزهای ماه
-        private int month_days(int month) => TalraRio.math_old_cls.math_old.tarh_esghat(month, 12, true) <= 6 ? 31 : 30;
+        private int month_days(int month, int year) => TalraRio.math_old_cls.math_old.tarh_esghat(month, 12, true) <= 6 ? 31 : month == 12 && !new PersianCalendar().IsLeapYear(year) ? 29 : 30;
         #endregion
 
         private void radButton1_Click(object sender, EventArgs e)
@@ -426,7 +426,7 @@ namespace TalraRio.نجوم
         {
             // This runs only after construction. It fills the Shamsi spinners from the Gregorian
             // box; meanwhile change_date is off, so the half-set spinners write no date back, and
-            // then the whole date goes back once (Esfand 30 becomes 29 there, as below).
+            // then the whole date goes back once.
             if (change_date) { change_date = false; change_time_to_shamsi(); change_date = true; get_time_miladi(0, true); }
         }
 

@@ -156,6 +156,11 @@ public class FalOghatRamlWindowTests
                 // The date box moves the Shamsi date, to the 31st of Shahrivar too.
                 date.Value = new DateTime(2024, 9, 21, 13, 0, 0);
                 Assert.Equal((1403m, 6m, 31m, new DateTime(2024, 9, 21, 13, 0, 0)), (y.Value, mo.Value, d.Value, (DateTime)date.Value));
+                // Mehr picked on the 31st gives Mehr 30, not Aban 1; a leap year's Esfand 30 stays.
+                mo.Value = 7;
+                Assert.Equal((7m, 30m, new DateTime(2024, 10, 21, 13, 0, 0)), (mo.Value, d.Value, (DateTime)date.Value));
+                date.Value = new DateTime(2025, 3, 20, 13, 0, 0);
+                Assert.Equal((1403m, 12m, 30m, new DateTime(2025, 3, 20, 13, 0, 0)), (y.Value, mo.Value, d.Value, (DateTime)date.Value));
                 mo.Value = 1; d.Value = 1;
                 Assert.Equal(new DateTime(2024, 3, 20, 13, 0, 0), date.Value);   // a Wednesday
                 F<RadButton>(f, "radButton1").PerformClick();
@@ -174,6 +179,8 @@ public class FalOghatRamlWindowTests
                 Assert.Equal("عطارد : " + saat_code.num_to_saat(sobh, 3), Cell(1, 3));
                 Assert.Equal("قمر : " + saat_code.num_to_saat(sobh + len, 3), Cell(2, 3));
                 Assert.Equal("زحل : " + saat_code.num_to_saat(saat_code.saat_to_num(dirooz[4]), 3), Cell(1, 2));
+                // Two days back is Esfand 28: Esfand 1402 has 29 days.
+                Assert.EndsWith(" : " + saat_code.num_to_saat(saat_code.saat_to_num(heiat_nojoom.oghat_shari(new[] { 2024, 3, 18 }, 59.606, 36.297, tz, 6, 0, 0, 0, z)[4]), 3), Cell(1, 0));
                 Assert.Equal(new[] { "شب سه\u200Cشنبه", "روز سه\u200Cشنبه", "شب چهارشنبه", "روز چهارشنبه", "شب پنج\u200Cشنبه", "روز پنج\u200Cشنبه" }, Enumerable.Range(0, 6).Select(c => Cell(13, c)));
                 Assert.Equal((3, 1 + (int)((13 - sobh) / len)), (times.CurrentColumn.Index, times.CurrentRow.Index));
                 // After sunset the columns stay; the hour is marked in the night after, from today's sunset.
