@@ -265,14 +265,14 @@ namespace TalraRio.ابزار
                 ((TextBoxBase)this.ActiveControl).Paste();
         }
         /// <summary>
-        /// Runs the method first, so the copy always reflects the current inputs. If the output is
-        /// empty, nothing is copied and no alert is shown.
+        /// Runs the method first, so the copy always reflects the current inputs. If the run was
+        /// refused (it clears matn_1) or the output is empty, nothing is copied and no alert is shown.
         /// </summary>
         private void m_run_click(object sender, EventArgs e)
         {
             var md = (Telerik.WinControls.UI.RadMenuItem)sender;
             radButton1_Click(null, null);
-            if (payani_txt.Text.Length > 0)
+            if (matn_1.Text.Length > 0 && payani_txt.Text.Length > 0)
             {
                 string text = "";
                 if ((string)md.Tag == "all1")

@@ -107,8 +107,10 @@ namespace TalraRio.ابزار
         {
             RadMenuItem b = (RadMenuItem)sender;
             // Both copy items run the marking first, so the copied text always reflects the
-            // current input and scheme.
+            // current input and scheme. A refused run clears the input and keeps its v0 alert;
+            // the old output is not copied.
             radButton1_Click(null, null);
+            if (matn.Text.Length == 0) return;
             string all = "";
             if ((string)b.Tag == "all1")
             {
