@@ -337,6 +337,8 @@ namespace TalraRio.ابزار
                         an.MdiParent = MainMenu.menu;
                         an.Text += " | شماره " + ++MainMenu.menu.title[2];
                         an.Show();
+                        // استنطاق takes a number: the letter value of the text, as حساب gives it.
+                        num = MainMenu.menu.mohasebe(harf_change_cls.harf_change.alefbae(text, false, false, false, false));
                         an.menu_form_Click(num);
                         break;
                     case "3":
@@ -372,6 +374,8 @@ namespace TalraRio.ابزار
                         ak2.MdiParent = MainMenu.menu;
                         ak2.Text += " | شماره " + ++MainMenu.menu.title[8];
                         ak2.Show();
+                        // Each line of the copied text is one input.
+                        list = text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
                         ak2.menu_form_emtezaj_Click(list);
                         break;
                     case "7":

@@ -837,6 +837,8 @@ namespace TalraRio.ابزار
                         nazira.MdiParent = MainMenu.menu;
                         nazira.Text += " | شماره " + (++MainMenu.menu.title[2]);
                         nazira.Show();
+                        // استنطاق takes a number: the letter value of the text, as حساب gives it.
+                        payani_asas = MainMenu.menu.mohasebe(harf_change_cls.harf_change.alefbae(c, false, false, false, false));
                         nazira.menu_form_Click((int)payani_asas);
                         break;
                     case "3":

@@ -49,6 +49,12 @@ public class ToolWindowTests
             ravesh.SelectedIndex = 7;
             Press(f, "radButton1");
             Assert.Equal("ا ج ه", payani());
+            // The result menu «امتزاج» hands the result to a new تکسیر جامع as its input.
+            f.ActiveControl = F<RadTextBox>(f, "payani_0").TextBoxElement.TextBoxItem.TextBoxControl;
+            F<RadMenuItem>(f, "m_taksir_emtezaj_item").PerformClick();
+            var t = Assert.IsType<Taksir_j_frm>(m.ActiveMdiChild);
+            Assert.Equal(new[] { "ا ج ه" }, F<RadTextBox[]>(t, "matn").Select(x => x.Text));
+            Assert.Equal("ا ج ه", F<RadTextBox>(t, "payani_0").Text);
             // تکرار on امتزاج's two inputs repeats the shorter one while mixing.
             ravesh.SelectedIndex = 5;
             noe.SelectedIndex = 3;
