@@ -265,14 +265,14 @@ namespace TalraRio.ابزار
                 ((TextBoxBase)this.ActiveControl).Paste();
         }
         /// <summary>
-        /// Runs the method first, so the copy always reflects the current inputs. If the output is
-        /// empty, nothing is copied and no alert is shown.
+        /// Runs the method first, so the copy always reflects the current inputs. If the run was
+        /// refused (it clears matn_1) or the output is empty, nothing is copied and no alert is shown.
         /// </summary>
         private void m_run_click(object sender, EventArgs e)
         {
             var md = (Telerik.WinControls.UI.RadMenuItem)sender;
             radButton1_Click(null, null);
-            if (payani_txt.Text.Length > 0)
+            if (matn_1.Text.Length > 0 && payani_txt.Text.Length > 0)
             {
                 string text = "";
                 if ((string)md.Tag == "all1")
@@ -337,6 +337,8 @@ namespace TalraRio.ابزار
                         an.MdiParent = MainMenu.menu;
                         an.Text += " | شماره " + ++MainMenu.menu.title[2];
                         an.Show();
+                        // استنطاق takes a number: the letter value of the text, as حساب gives it.
+                        num = MainMenu.menu.mohasebe(harf_change_cls.harf_change.alefbae(text, false, false, false, false));
                         an.menu_form_Click(num);
                         break;
                     case "3":
@@ -372,6 +374,8 @@ namespace TalraRio.ابزار
                         ak2.MdiParent = MainMenu.menu;
                         ak2.Text += " | شماره " + ++MainMenu.menu.title[8];
                         ak2.Show();
+                        // Each line of the copied text is one input.
+                        list = text.Split(new[] { '\r', '\n' }, StringSplitOptions.RemoveEmptyEntries);
                         ak2.menu_form_emtezaj_Click(list);
                         break;
                     case "7":
