@@ -41,17 +41,19 @@ namespace TalraRio.main_codes
                     list_int.RemoveAt(0);
                     if (list_int.Count > 0)
                     {
-                        List<int> tmp_list = new List<int>(code.int_max(new List<int>(list_int), majmooe - (jam_akhz + list_int[0])));
+                        List<int> tmp_list = new List<int>(code.int_max(new List<int>(list_int), majmooe - (jam_akhz + akhz[akhz.Count - 1])));
                         if (tmp_list.Count > 0)
                         {
                             // Copies are passed so a failed branch leaves this level's lists
-                            // intact.
-                            akhz = new List<int>(jame_list_int(majmooe, new List<int>(tmp_list), new List<int>(akhz)));
-                            if (akhz.Count > 0)
+                            // intact; the element it tried then leaves akhz again.
+                            List<int> javab = jame_list_int(majmooe, new List<int>(tmp_list), new List<int>(akhz));
+                            if (javab.Count > 0)
                             {
+                                akhz = javab;
                                 akh = true;
                                 break;
                             }
+                            akhz.RemoveAt(akhz.Count - 1);
                         }
                     }
                 }

@@ -19,6 +19,8 @@ public class CodeTests
         Assert.Equal(new List<int> { 54 }, algoritm.jame_list_int(54, new List<int> { 38, 54, 1 }));
         Assert.Equal(new List<int> { 30, 12 }, algoritm.jame_list_int(42, new List<int> { 5, 100, 12, 30, 7 }));
         Assert.Empty(algoritm.jame_list_int(30, new List<int> { 50, 20 }));
+        // 7+5 leads nowhere; the search goes on from 7 alone and finds 7+4+3.
+        Assert.Equal(new List<int> { 7, 4, 3 }, algoritm.jame_list_int(14, new List<int> { 1, 3, 4, 5, 7 }));
         // Out of reach of the whole list: no search through every subset (Stentagh's حالت ترکیبی froze above the names' total).
         Assert.True(System.Threading.Tasks.Task.Run(() => Assert.Empty(algoritm.jame_list_int(1000, new List<int>(System.Linq.Enumerable.Range(1, 40))))).Wait(5000));
     }
