@@ -84,6 +84,11 @@ namespace TalraRio.بخش_اصلی
         /// m_copy_click_2 and is 0 until the first Enter or MouseEnter.
         /// </summary>
         private int active_num = 0;
+        /// <summary>
+        /// Inner box of the reading box the pointer or focus last entered. It is read by
+        /// m_copy_click.
+        /// </summary>
+        private TextBoxBase active_txt;
         private IContainer components = null;
 
         public amal_riazi_frm()
@@ -172,6 +177,11 @@ namespace TalraRio.بخش_اصلی
             radContextMenuManager1.SetRadContextMenu(kabir_txt_5.TextBoxElement.TextBoxItem.TextBoxControl, payani_context);
             radContextMenuManager1.SetRadContextMenu(kabir_txt_6.TextBoxElement.TextBoxItem.TextBoxControl, payani_context);
             radContextMenuManager1.SetRadContextMenu(kabir_txt_7.TextBoxElement.TextBoxItem.TextBoxControl, payani_context);
+            foreach (RadTextBox t in new[] { makani_txt_1, makani_txt_2, makani_txt_3, makani_txt_4, makani_txt_5, makani_txt_6, makani_txt_7, kabir_txt_1, kabir_txt_2, kabir_txt_3, kabir_txt_4, kabir_txt_5, kabir_txt_6, kabir_txt_7 })
+            {
+                t.Enter += radtxt_enter;
+                t.MouseEnter += radtxt_enter;
+            }
             // All process items share m_copy_click and are told apart only by their Tag strings
             // set in InitializeComponent. A new item needs a matching case there.
             m_paste_item.Click += m_paste_click;
@@ -251,6 +261,15 @@ namespace TalraRio.بخش_اصلی
             active_num = (int) ((RadSpinEditor) sender).Value;
         }
 
+        /// <summary>
+        /// Wired to Enter and MouseEnter of every reading box, so payani_context acts on the box
+        /// under the pointer even when the focus stays on matn or the run button.
+        /// </summary>
+        private void radtxt_enter(object sender, EventArgs e)
+        {
+            active_txt = ((RadTextBox) sender).TextBoxElement.TextBoxItem.TextBoxControl;
+        }
+
         private void help_1_btn_Click(object sender, EventArgs e)
         {
             rahnama_frm frm = new rahnama_frm {MdiParent = MainMenu.menu};
@@ -322,8 +341,8 @@ namespace TalraRio.بخش_اصلی
         }
 
         /// <summary>
-        /// Handles payani_context items on the reading boxes. The text comes from ActiveControl, so
-        /// the focused control must be a TextBoxBase, which is the inner TextBox of a Rad text box.
+        /// Handles payani_context items on the reading boxes. The text comes from active_txt, the
+        /// inner TextBox of the reading box last entered.
         /// </summary>
         private void m_copy_click(object sender, EventArgs e)
         {
@@ -331,7 +350,7 @@ namespace TalraRio.بخش_اصلی
             int int_1 = 0;
             string text = "";
             string[] array = new string[] { };
-            TextBoxBase boxBase = (TextBoxBase) ActiveControl;
+            TextBoxBase boxBase = active_txt;
             // Empty text does nothing except show message k01 for copy or k02 for any other item.
             if (boxBase.Text.Length > 0)
             {

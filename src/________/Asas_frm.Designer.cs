@@ -95,6 +95,10 @@ namespace TalraRio.بخش_اصلی
 
         private System.ComponentModel.IContainer components = null;
 
+        // The inner box of the result box that the focus or the pointer last entered;
+        // payani_context acts on it.
+        private System.Windows.Forms.TextBoxBase active_txt;
+
         public Asas_frm()
         {
             this.InitializeComponent();
@@ -127,6 +131,7 @@ namespace TalraRio.بخش_اصلی
             this.radContextMenuManager1.SetRadContextMenu(j2.TextBoxElement.TextBoxItem.TextBoxControl, this.payani_context);
             this.radContextMenuManager1.SetRadContextMenu(j3.TextBoxElement.TextBoxItem.TextBoxControl, this.payani_context);
             this.radContextMenuManager1.SetRadContextMenu(j4.TextBoxElement.TextBoxItem.TextBoxControl, this.payani_context);
+            foreach (RadTextBox t in new[] { this.nazire, this.gharize, this.motenazer_txt, this.j1, this.j2, this.j3, this.j4 }) { t.Enter += new EventHandler(this.radtxt_enter); t.MouseEnter += new EventHandler(this.radtxt_enter); }
             this.m_paste_item.Click += new EventHandler(this.m_paste_click);
             this.m_copy_all_1.Click += new EventHandler(this.m_run_click);
             this.m_copy_all_2.Click += new EventHandler(this.m_run_click);
@@ -245,6 +250,10 @@ namespace TalraRio.بخش_اصلی
         {
             this.matn.Paste();
         }
+        private void radtxt_enter(System.Object sender, System.EventArgs e)
+        {
+            this.active_txt = ((RadTextBox)(sender)).TextBoxElement.TextBoxItem.TextBoxControl;
+        }
         private void m_run_click(System.Object sender, System.EventArgs e)
         {
             RadMenuItem item = ((RadMenuItem)(sender));
@@ -281,7 +290,9 @@ namespace TalraRio.بخش_اصلی
             RadMenuItem item = ((RadMenuItem)(sender));
             int value = int.Parse("0");
             string get_value = "";
-            System.Windows.Forms.TextBoxBase ac = ((System.Windows.Forms.TextBoxBase)(this.ActiveControl));
+            // Not ActiveControl: a right click on a result box may leave the focus on matn, the run
+            // button or the circle list.
+            System.Windows.Forms.TextBoxBase ac = this.active_txt;
             if (ac.Text.Length > 0)
             {
                 get_value = (ac.SelectionLength > 0 ? ac.SelectedText : ac.Text);

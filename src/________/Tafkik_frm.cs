@@ -17,6 +17,9 @@ namespace TalraRio.بخش_اصلی
     {
         private RadTextBox[] payani_txt;
         private RadLabel[] payani_lbl;
+        // The inner box of the result box that the focus or the pointer last entered;
+        // payani_context acts on it.
+        private TextBoxBase active_txt;
         private RadTextBox matn;
         private RadButton radButton1;
         private RadGroupBox payani_group;
@@ -308,6 +311,8 @@ namespace TalraRio.بخش_اصلی
                     this.payani_txt[index].TextBoxElement.TextBoxItem.TextBoxControl.ContextMenu = new ContextMenu();
                     this.radContextMenuManager1.SetRadContextMenu((Control)this.payani_txt[index], this.payani_context);
                     this.radContextMenuManager1.SetRadContextMenu((Control)this.payani_txt[index].TextBoxElement.TextBoxItem.TextBoxControl, this.payani_context);
+                    this.payani_txt[index].Enter += new System.EventHandler(this.radtxt_enter);
+                    this.payani_txt[index].MouseEnter += new System.EventHandler(this.radtxt_enter);
                 }
                 // The form only ever grows to fit the rows. For example, 9 rows need 9*36+171 =
                 // 495 px. Picking a shorter classification leaves the height as it is.
@@ -388,6 +393,8 @@ namespace TalraRio.بخش_اصلی
         #region ContextMenu Click
         private void m_paste_click(object sender, EventArgs e) => this.matn.Paste();
 
+        private void radtxt_enter(object sender, EventArgs e) => this.active_txt = ((RadTextBox)sender).TextBoxElement.TextBoxItem.TextBoxControl;
+
         /// <summary>
         /// Runs the classification, then copies all results. "all1" copies the values only. "all2"
         /// copies the group title and the input, then "label value" lines.
@@ -428,9 +435,9 @@ namespace TalraRio.بخش_اصلی
             RadMenuItem radMenuItem = (RadMenuItem)sender;
             int num1 = 0;
             string str = "";
-            // This assumes the focused control is the inner text box of a result row, because the
-            // menu is only attached to those boxes.
-            TextBoxBase activeControl = (TextBoxBase)this.ActiveControl;
+            // Not ActiveControl: a run moves the focus to matn, and a right click on a result box
+            // may leave it there or on the list.
+            TextBoxBase activeControl = this.active_txt;
             if (activeControl.Text.Length > 0)
             {
                 str = activeControl.SelectionLength > 0 ? activeControl.SelectedText : activeControl.Text;

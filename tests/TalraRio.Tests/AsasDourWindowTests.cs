@@ -1,11 +1,14 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using TalraRio.data_cls;
 using TalraRio.ElmHorouf;
 using TalraRio.Enums;
 using TalraRio.main_codes;
 using TalraRio.بخش_اصلی;
+using TalraRio.ابزار;
 using Telerik.WinControls;
 using Telerik.WinControls.UI;
 using Xunit;
@@ -16,6 +19,13 @@ public class AsasDourWindowTests
     static string T(object f, string box) => Ui.Field<RadTextBox>(f, box).Text;
     static void Run(object f) => Ui.Field<RadButton>(f, "radButton1").PerformClick();
     static string Alert(object f) => Ui.Field<RadDesktopAlert>(f, "DAlert1").ContentText;
+    // The pointer comes onto a result box, the focus stays on focus, and a menu item is picked.
+    static void Pick(object f, Control focus, Control box, string item = "m_copy_item_1")
+    {
+        focus.Focus();
+        typeof(Control).GetMethod("OnMouseEnter", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(box, new object[] { EventArgs.Empty });
+        Ui.Field<RadMenuItem>(f, item).PerformClick();
+    }
 
     [Fact]
     public void Asas_shows_nazire_gharize_the_target_table_and_the_four_moves_in_the_ribbon_table()
@@ -33,6 +43,11 @@ public class AsasDourWindowTests
             Assert.Equal(space(asas_dour.motenazer(h, d_name.اهطم, d_name.ابتث), true), T(f, "motenazer_txt"));
             Assert.Equal(space(asas_dour.jabejai(h, d_name.اهطم), true), new[] { "j1", "j2", "j3", "j4" }.Select(j => T(f, j)));
             Assert.Equal("دایره : " + data.dayere_harf_name(d_name.اهطم), Ui.Field<RadLabel>(f, "radLabel1").Text);
+            // رونوشت copies the result box under the pointer, with the focus on matn or the circle list.
+            Pick(f, Ui.Field<RadTextBox>(f, "matn"), Ui.Field<RadTextBox>(f, "j2"));
+            Assert.Equal(T(f, "j2"), Clipboard.GetText());
+            Pick(f, Ui.Field<RadDropDownList>(f, "dayere_list"), Ui.Field<RadTextBox>(f, "nazire"));
+            Assert.Equal(T(f, "nazire"), Clipboard.GetText());
             string nazire = T(f, "nazire");
             Ui.Field<RadTextBox>(f, "matn").Text = "12 ؟!";
             Run(f);
@@ -69,6 +84,14 @@ public class AsasDourWindowTests
             Assert.Equal(data.dayere_harf_name(d_name.ابجد) + " | " + data.dayere_adad_name(d_int.kabir), Ui.Field<RadLabel>(f, "radLabel1").Text);
             // A typed value stops at the largest the operations take.
             Ui.Field<RadSpinEditor>(f, "radSpinEditor1").Text = "9999999999"; Run(f); Assert.Equal(int.MaxValue - 999999, Ui.Field<RadSpinEditor>(f, "num_hasel_spn_2").Value);
+            // The reading menu acts on the box under the pointer: رونوشت with the focus on the run button,
+            // and امتزاج sends the seven readings of that box's column to a new تکسیر جامع.
+            Ui.Field<RadSpinEditor>(f, "radSpinEditor1").Value = v; Ui.Field<RadSpinEditor>(f, "radSpinEditor2").Value = 7; Run(f);
+            Pick(f, Ui.Field<RadButton>(f, "radButton1"), Ui.Field<RadTextBox>(f, "kabir_txt_3"));
+            Assert.Equal(T(f, "kabir_txt_3"), Clipboard.GetText());
+            Pick(f, Ui.Field<RadTextBox>(f, "matn"), Ui.Field<RadTextBox>(f, "makani_txt_2"), "m_taksir_emtezaj_item");
+            var mix = Assert.IsType<Taksir_j_frm>(m.ActiveMdiChild);
+            Assert.Equal(Enumerable.Range(1, 7).Select(i => T(f, "makani_txt_" + i)), Ui.Field<RadTextBox[]>(mix, "matn").Select(x => x.Text));
         });
     }
 
@@ -91,6 +114,11 @@ public class AsasDourWindowTests
                     Assert.Equal(i < shown, Ui.Field<RadTextBox>(f, "h" + i).Enabled);
                 }
             }
+            // رونوشت copies the result box under the pointer, with the focus on h0 or the depth list.
+            Pick(f, Ui.Field<RadTextBox>(f, "h0"), Ui.Field<RadTextBox>(f, "h3"));
+            Assert.Equal(want[3], Clipboard.GetText());
+            Pick(f, depth, Ui.Field<RadTextBox>(f, "h2"));
+            Assert.Equal(want[2], Clipboard.GetText());
             Ui.Field<RadTextBox>(f, "h0").Text = "؟ 12";
             Run(f);
             Assert.Equal("", T(f, "h0"));
@@ -133,6 +161,12 @@ public class AsasDourWindowTests
                 Assert.Equal(want, boxes.Select(b => b.Text));
                 Assert.Equal(2 * want.Length, group.Controls.Count);
             }
+            // رونوشت copies the result box under the pointer, with the focus on matn or the list.
+            var rows = Ui.Field<RadTextBox[]>(f, "payani_txt");
+            Pick(f, Ui.Field<RadTextBox>(f, "matn"), rows[1]);
+            Assert.Equal(rows[1].Text, Clipboard.GetText());
+            Pick(f, list, rows[0]);
+            Assert.Equal(rows[0].Text, Clipboard.GetText());
             var last = Ui.Field<RadTextBox[]>(f, "payani_txt").Select(b => b.Text).ToArray();
             Ui.Field<RadTextBox>(f, "matn").Text = "۱۲ !";
             Run(f);
