@@ -275,8 +275,7 @@ namespace TalraRio.بخش_اصلی
                 // Both arrays are the same length, so code elsewhere indexes them together.
                 this.payani_txt = new RadTextBox[(long)strArray.Length];
                 this.payani_lbl = new RadLabel[(long)strArray.Length];
-                // Layout is suspended on the group box while controls are added. Note that no
-                // matching ResumeLayout call appears in this method.
+                // Layout is suspended on the group box while controls are added.
                 this.payani_group.SuspendLayout();
                 for (int index = 0; (long)index < (long)strArray.Length; ++index)
                 {
@@ -314,6 +313,7 @@ namespace TalraRio.بخش_اصلی
                     this.payani_txt[index].Enter += new System.EventHandler(this.radtxt_enter);
                     this.payani_txt[index].MouseEnter += new System.EventHandler(this.radtxt_enter);
                 }
+                this.payani_group.ResumeLayout();
                 // The form only ever grows to fit the rows. For example, 9 rows need 9*36+171 =
                 // 495 px. Picking a shorter classification leaves the height as it is.
                 this.Height = Math.Max(this.Height, (int)(long)strArray.Length * 36 + 171);
