@@ -261,7 +261,7 @@ namespace TalraRio.بخش_اصلی
                         cls_2.Text += " | شماره " + ++MainMenu.menu.title[2];
                         cls_2.Show();
                         // The value of the letters, as Hesab computes it and hands it on.
-                        num = MainMenu.menu.mohasebe(str);
+                        num = MainMenu.menu.mohasebe(harf_change_cls.harf_change.alefbae(str, false, false, false, false));
                         cls_2.menu_form_Click(num);
                         break;
                     //-------------------------------------------------------
